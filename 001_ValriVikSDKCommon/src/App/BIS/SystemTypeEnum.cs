@@ -1,0 +1,10 @@
+namespace ValriVik.SDKCommon.App.BIS
+{
+    //********************************************
+    public enum SystemTypeEnum
+    {
+        Windows,
+        Linux,
+        Mac
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValriVik.SDKCommon.Common
+{
+    //************************************
+    public enum Severity
+    {
+        Info = 10,
+        Warn = 20,
+        Error = 30,
+        Fatal  = 40
+    }
+}

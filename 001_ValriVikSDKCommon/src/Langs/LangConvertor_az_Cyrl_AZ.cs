@@ -1,0 +1,18 @@
+using ValriVik.SDK;
+
+using ValriVik.SDKCommon.Common;
+namespace ValriVik.SDKCommon.Langs
+{
+    internal class LangConvertor_az_Cyrl_AZ : LangConvertor_default
+    {
+        protected override bool clueForEnglish()
+        {
+            return m_isActiveWindowLangEnglish;
+        }
+
+        protected override void SetHelloInNativSecondaryLang()
+        {
+            HelloInNativSecondaryLang = "Salam";
+        }
+    }
+}
