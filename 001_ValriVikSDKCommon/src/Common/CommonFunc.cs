@@ -3,7 +3,6 @@ using System.Text;
 using System.Runtime.InteropServices;
 
 using ValriVik.SDK;
-using ValriVik.SDKCommon.Langs.Vkeys;
 using ValriVik.SDKCommon.Langs;
 
 using ValriVik.SDKCommon.Common;

@@ -14,7 +14,7 @@ namespace ValriVik.SDKCommon.Common
     /// Holds no fields. Its methods are virtual, so a derived class can replace any single table
     /// while keeping the others.
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
 		/// <summary>
 		/// Builds the table tagged 1153, which leaves nearly every character unchanged. The only

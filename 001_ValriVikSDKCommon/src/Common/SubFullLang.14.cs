@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         public virtual HashtableSerailizable GetLang_hs2058()
         {

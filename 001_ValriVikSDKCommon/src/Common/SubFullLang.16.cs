@@ -9,7 +9,7 @@ using System.Xml.Linq;
 
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         public virtual HashtableSerailizable GetLang_hs2092()
         {

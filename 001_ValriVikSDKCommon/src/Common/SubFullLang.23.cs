@@ -17,7 +17,7 @@ namespace ValriVik.SDKCommon.Common
     /// method stores. Within each method, every char code from 32 to 126 and from 160 to 255
     /// appears exactly once as a key, so a new pair must use a code not already listed.
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
         /// <summary>
         /// Language Bengla ASCII

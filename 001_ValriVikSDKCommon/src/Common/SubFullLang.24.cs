@@ -2,7 +2,7 @@ using System.Web;
 
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         #region 1090
         public virtual HashtableSerailizable GetLang_hs1090()

@@ -1,6 +1,6 @@
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         public virtual HashtableSerailizable GetLang_hs1087()
         {

@@ -12,7 +12,7 @@ namespace ValriVik.SDKCommon.Common
     /// <summary>
     /// 这是完整的字符集，包括一些特殊字符，键盘上没有的但是通过KEYCODE可以得到的
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
 
         /// <summary>

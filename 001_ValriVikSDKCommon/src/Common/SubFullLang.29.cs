@@ -11,7 +11,7 @@ namespace ValriVik.SDKCommon.Common
     /// Rember to declare virtual propeties or functions.
     /// </summary>
 
-    public class SubFullLang
+    public partial class SubFullLang
     {
         #region Hashtable Method
         /// <summary>

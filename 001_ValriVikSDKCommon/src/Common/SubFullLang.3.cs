@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace ValriVik.SDKCommon.Common
 {
-   public class SubFullLang
+   public partial class SubFullLang
    {
       #region Subtitle Full Language
 

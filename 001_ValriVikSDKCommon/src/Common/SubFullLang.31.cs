@@ -8,14 +8,13 @@
  */
 using System.Web;
 using ValriVik.SDKCommon;
-using ValriVik.SDKTypes;
 
 namespace ValriVik.SDKCommon.Common{
 	/// <summary>
 	/// SubFullLangs class.<br/>
 	/// Class contaning set of Subdivision of full hash tables for various country. 
 	/// </summary>
-	public class SubFullLang{
+	public partial class SubFullLang{
 
 		/// <summary>
 		/// Subdivision mnemonic for the Lithuanian keyboard.<br/>

@@ -1,6 +1,6 @@
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         #region Lang Pair functions
 

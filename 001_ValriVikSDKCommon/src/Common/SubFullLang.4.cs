@@ -9,7 +9,7 @@ namespace ValriVik.SDKCommon.Common
     /// GetLang_hs1115
     /// GetLang_hs1117
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
         #region GetLang_hs1114
         public virtual HashtableSerailizable GetLang_hs1114()

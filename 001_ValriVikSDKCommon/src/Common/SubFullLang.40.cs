@@ -17,7 +17,7 @@ namespace ValriVik.SDKCommon.Common
     /// Holds no fields. Each method is virtual, so a subclass can override one to return a
     /// different table while callers keep the same signature.
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
         /// <summary>
         /// Builds the table tagged "1035", whose punctuation keys yield Ä, ä, å, ö and Ö. ASCII

@@ -2,7 +2,7 @@ using System.Windows;
 
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         #region Cyrillic
 

@@ -2,7 +2,7 @@ using ValriVik.SDKCommon.Common;
 
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         public virtual HashtableSerailizable GetLang_hs7194()
         {

@@ -3,7 +3,7 @@ using System.Runtime.Remoting;
 
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         public virtual HashtableSerailizable GetLang_hs8251()
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace ValriVik.SDKCommon.Common
 {
-  public   class SubFullLang
+  public   partial class SubFullLang
     {
       public virtual HashtableSerailizable GetLang_hs16394()
       {

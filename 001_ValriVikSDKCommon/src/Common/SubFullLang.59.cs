@@ -13,7 +13,7 @@ namespace ValriVik.SDKCommon.Common
     /// Has no fields, so every instance returns the same tables unless a subclass overrides a
     /// builder, which the virtual modifiers allow.
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
         /// <summary>
         /// Returns 192 entries: the LangID string, 95 keys from 32 to 126 and 96 keys from 160 to

@@ -3,7 +3,7 @@ namespace ValriVik.SDKCommon.Common
     /// <summary>
     /// Sub full lang tranlation
     /// </summary>
-    public class SubFullLang
+    public partial class SubFullLang
     {
         /// <summary>
         /// Get lang_hs 9242

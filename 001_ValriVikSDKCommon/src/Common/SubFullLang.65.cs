@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace ValriVik.SDKCommon.Common
 {
     //***************************************
-    public class SubFullLang
+    public partial class SubFullLang
     {
         //***************************************
         public virtual HashtableSerailizable GetLang_hs20490()

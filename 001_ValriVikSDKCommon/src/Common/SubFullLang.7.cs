@@ -1,6 +1,6 @@
 namespace ValriVik.SDKCommon.Common
 {
-    public class SubFullLang
+    public partial class SubFullLang
     {
         /// <summary>
         /// Give the hashtable corresponding to french language - French spelling

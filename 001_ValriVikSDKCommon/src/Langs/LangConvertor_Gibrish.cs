@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using ValriVik.SDK;
 using ValriVik.SDKCommon.Langs.TransletLangs;
 using System.Windows.Forms;
-using ValriVik.SDKCommon.Langs.Vkeys;
 using ValriVik.SDKCommon.Common;
-using ValriVik.SDKCommon.Common.Forms;
 
 namespace ValriVik.SDKCommon.Langs
 {
@@ -58,13 +56,13 @@ namespace ValriVik.SDKCommon.Langs
                     else
                     {
                         char realChar = getRecursiveRealChar(p_srcStr, i);
-                        if (((p_ForcedLanguage == ForcedLanguageTyping.ForceNativeTyping && IsEnglish(realChar)) || (p_ForcedLanguage == ForcedLanguageTyping.ForceForeignTyping && !IsEnglish(realChar))))
+                        if (((p_ForcedLanguage == ForcedLanguageTyping.ForceEnglishTyping && IsEnglish(realChar)) || (p_ForcedLanguage == ForcedLanguageTyping.ForceForeignTyping && !IsEnglish(realChar))))
                         {
                             exChar = ch;
                         }
                         else
                         {
-                            bool bConvertNativLang = (p_ForcedLanguage == ForcedLanguageTyping.ForceNativeTyping || (!(IsEnglish(realChar)) && (p_ForcedLanguage == ForcedLanguageTyping.NonForce)));
+                            bool bConvertNativLang = (p_ForcedLanguage == ForcedLanguageTyping.ForceEnglishTyping || (!(IsEnglish(realChar)) && (p_ForcedLanguage == ForcedLanguageTyping.NonForce)));
                             if (bConvertNativLang)
                             {
                                 if (m_secondaryReplacedList_CapsWitShift.ContainsKey(ch))

@@ -36,6 +36,9 @@ namespace ValriVik.BIS
         OnLineHelpID = 16,
         SDKSiteID = 17,
         OnlineSiteID = 18,
+        miniPortal = 19,
+        uninstall = 20,
+        feedback = 21,
     }
 
     //************************************

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing.Text;
-using ValriVik.SDKCommon.Langs.Base;
 using ValriVik.SDKCommon.App.BIS;
 using ValriVik.SDKCommon.Common;
 using ValriVik.SDKCommon.App.UI;
@@ -345,7 +344,7 @@ namespace ValriVik.UI
 
         void goToValriVikWebSiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            WebHelper.Instance.LinkTo(WebLinksEnum.site);
+            WebHelper.Instance.LinkTo(WebLinksEnum.ValriVikSiteID);
         }
 
         void checkToolStripMenuItem_Click(object sender, EventArgs e)
@@ -381,8 +380,8 @@ namespace ValriVik.UI
             {
                 LogUI.Instance.Init();
 
-                SettingModes.SelectedUnicodeLangControlPanel = SelectedUnicodeLangControlPanel.notSelected;
-                SettingModes.VkRunTimeMode = VkRunTimeMode.OnStroke__ver20;
+                SettingModes.SelectedUnicodeLangControlPanel = SelectedUnicodeLangControlPanel.NONE;
+                SettingModes.VkRunTimeMode = VkRunTimeMode.FromGenerateCode;
                 
                 AppVersionUI= Assembly.GetExecutingAssembly().GetName().Version.ToString(4);
                 AppVersion = Assembly.GetExecutingAssembly().GetName().Version;
@@ -400,6 +399,10 @@ namespace ValriVik.UI
 
                 GenAppValriVikHelper.Instance.LangConvertor = ValriVikHelper.Instance.LangConvertor;
                 GenAppValriVikHelper.Instance.Init();
+                if (mValriVik.ValriVikSettings.Default.IsFirstTimeUsage)
+                {
+                    initFirstTimeUsage();
+                }
                 try
                 {
                     FrmManual.ShowDlg();
@@ -687,7 +690,7 @@ namespace ValriVik.UI
 
         void toolStripComboBox1_Click(object sender, EventArgs e)
         {
-            WebHelper.Instance.LinkTo(WebLinksEnum.donate);
+            WebHelper.Instance.LinkTo(WebLinksEnum.DonateSiteID);
         }
 
         void toolStripMenuItem2_Click(object sender, EventArgs e)

@@ -1,0 +1,8 @@
+namespace ValriVik.SDKCommon.Common
+{
+    //************************************
+    public enum LangNameEnum
+    {
+        LangID = 0
+    }
+}

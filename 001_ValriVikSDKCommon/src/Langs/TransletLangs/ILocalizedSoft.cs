@@ -1,0 +1,7 @@
+namespace ValriVik.SDKCommon.Langs.TransletLangs
+{
+    //************************************
+    public interface ILocalizedSoft
+    {
+    }
+}

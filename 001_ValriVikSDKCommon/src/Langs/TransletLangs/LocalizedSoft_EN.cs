@@ -1,0 +1,7 @@
+namespace ValriVik.SDKCommon.Langs.TransletLangs
+{
+    //************************************
+    public class LocalizedSoft_EN : ILocalizedSoft
+    {
+    }
+}
