@@ -1146,7 +1146,7 @@ namespace ValriVik.SDKCommon.Langs
             char retChar = '\0';
             if (m_GeneratedprimareyVKList == null)
             {
-                return retChar;
+                return cOut;
             }
 
             if (m_GeneratedprimareyVKList.ContainsKey(cOut))
