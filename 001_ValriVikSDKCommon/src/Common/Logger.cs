@@ -43,7 +43,6 @@ namespace ValriVik.SDKCommon.Common
         //****************************************
         public void Message(string p_msg)
         {
-            Log(Severity.Info, p_msg);
             MessageBox.Show(p_msg, "ValriVik");
         }
     }

@@ -7,7 +7,6 @@ namespace ValriVik.SDKCommon.Langs
         Bulgarian_Bulgaria = 1026,
         German_Germany = 1031,
         Greek_Greece = 1032,
-        English_United_States = 1033,
         French_France = 1036,
         Hebrew_Israel = 1037,
         Russian_Russia = 1049,
