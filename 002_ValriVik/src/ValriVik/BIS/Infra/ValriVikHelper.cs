@@ -45,9 +45,10 @@ namespace ValriVik.BIS.Infra
                 InputLanguage v_secondLang = null;
                 foreach (InputLanguage v_inLang in InputLanguage.InstalledInputLanguages)
                 {
-                    if (v_secondLang == null && v_inLang.Culture.Name != "" && v_inLang.Culture.TwoLetterISOLanguageName != "en")
+                    if (v_inLang.Culture.Name != "" && v_inLang.Culture.TwoLetterISOLanguageName != "en")
                     {
                         v_secondLang = v_inLang;
+                        break;
                     }
                 }
                 m_langConvertor = (v_secondLang != null) ? GetTempLC(v_secondLang) : ValriVikFactory.Instance.CreateLC((LanguagesEnum)CultureInfo.CurrentCulture.LCID);
