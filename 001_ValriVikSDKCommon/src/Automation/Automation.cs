@@ -21,8 +21,9 @@ namespace ValriVik.SDKCommon.Automation
         {
             string v_inFile = @"C:\MAIN_LANRIRO\_DEVELOP\_NET\ValriVik\ValriVik\_SimulateFolders\InFolder\In1.txt";
             string v_outFile = @"C:\MAIN_LANRIRO\_DEVELOP\_NET\ValriVik\ValriVik\_SimulateFolders\OutFolder\Out1.txt";
+            string v_outFileVirtual = Path.Combine(Path.GetDirectoryName(v_outFile), Path.GetFileNameWithoutExtension(v_outFile) + "_Virtual" + Path.GetExtension(v_outFile));
             ConvertReverseString(v_inFile, v_outFile);
-            ConvertVirtualString(v_inFile, v_outFile);
+            ConvertVirtualString(v_inFile, v_outFileVirtual);
         }
         //*******************************************
         public bool ConvertReverseString(string p_InFile, string p_OutFile)
