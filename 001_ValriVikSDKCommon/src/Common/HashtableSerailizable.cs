@@ -29,6 +29,7 @@ namespace ValriVik.SDKCommon.Common
             {
                 if (file != null)
                     file.Close();
+                throw;
             }
         }
 
@@ -43,8 +44,10 @@ namespace ValriVik.SDKCommon.Common
         {
             bool isLang = false;
             reader.Read();
+            reader.MoveToContent();
+            bool isEmptyDictionary = reader.IsEmptyElement;
             reader.ReadStartElement("dictionary");
-            while (reader.NodeType != XmlNodeType.EndElement)
+            while (!isEmptyDictionary && reader.NodeType != XmlNodeType.EndElement)
             {
                 reader.ReadStartElement("item");
                 char key = '\0';
@@ -88,7 +91,8 @@ namespace ValriVik.SDKCommon.Common
                 {
                 }
             }
-            reader.ReadEndElement();
+            if (!isEmptyDictionary)
+                reader.ReadEndElement();
             reader.ReadEndElement();
         }
 
