@@ -524,9 +524,9 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add('x', 'ч');
             hsa.Add('y', 'н');
             hsa.Add('z', 'я');
-            hsa.Add('{', 'х');
+            hsa.Add('{', 'Х');
             hsa.Add('|', '\\');
-            hsa.Add('}', 'ъ');
+            hsa.Add('}', 'Ъ');
             hsa.Add('~', 'Ё');
 
             hsa.Add('\u00A0', '\u00A0');
