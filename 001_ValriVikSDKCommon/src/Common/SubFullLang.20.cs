@@ -73,7 +73,7 @@ namespace ValriVik.SDKCommon.Common
             SubFullLang_hs3079.Add(']', '+');
             SubFullLang_hs3079.Add('^', '&');
             SubFullLang_hs3079.Add('_', '_');
-            SubFullLang_hs3079.Add('`', 'ö');
+            SubFullLang_hs3079.Add('`', '^');
             SubFullLang_hs3079.Add('a', 'a');
             SubFullLang_hs3079.Add('b', 'b');
             SubFullLang_hs3079.Add('c', 'c');
