@@ -9,7 +9,7 @@ namespace ValriVik.SDKCommon.Common
             _hs.Add('\x0020', '\x0020');
             _hs.Add('\x0021', '\x0021');
             _hs.Add('\x0022', '\x0CA0');
-            _hs.Add('\x0023', '\x094D');
+            _hs.Add('\x0023', '\x0CCD');
             _hs.Add('\x0024', '\x0024');
             _hs.Add('\x0025', '\x0025');
             _hs.Add('\x0026', '\x0026');
@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
             _hs.Add('\x002C', '\x002C');
             _hs.Add('\x002D', '\x002D');
             _hs.Add('\x002E', '\x002E');
-            _hs.Add('\x002F', '\x092F');
+            _hs.Add('\x002F', '\x0CAF');
             _hs.Add('\x0030', '\x0030');
             _hs.Add('\x0031', '\x0031');
             _hs.Add('\x0032', '\x0032');
