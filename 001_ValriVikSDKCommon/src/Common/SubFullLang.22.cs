@@ -19,7 +19,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('*', 'ଶ');
             hs.Add('+', 'ଋ');
             hs.Add(',', ',');
-            hs.Add('-', '0');
+            hs.Add('-', '-');
             hs.Add('.', '.');
             hs.Add('/', 'य');
             hs.Add('0', '0');
