@@ -83,7 +83,7 @@ namespace ValriVik.SDKCommon.Common
  hs.Add('j','j');
  hs.Add('k','k');
  hs.Add('l','l');
- hs.Add('m',',');
+ hs.Add('m','m');
  hs.Add('n','n');
  hs.Add('o','o');
  hs.Add('p','p');
