@@ -70,7 +70,7 @@ namespace ValriVik.SDKCommon.Common
  hs.Add(']','+');
  hs.Add('^','&');
  hs.Add('_','_');
- hs.Add('`','ö');
+ hs.Add('`','^');
  hs.Add('a','a');
  hs.Add('b','b');
  hs.Add('c','c');
