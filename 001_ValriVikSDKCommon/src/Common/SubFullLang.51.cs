@@ -506,9 +506,9 @@ namespace ValriVik.SDKCommon.Common
             hs2.Add('x', 'џ');
             hs2.Add('y', 'з');
             hs2.Add('z', 'ѕ');
-            hs2.Add('{', 'ш');
-            hs2.Add('|', 'ж');
-            hs2.Add('}', 'ђ');
+            hs2.Add('{', 'Ш');
+            hs2.Add('|', 'Ж');
+            hs2.Add('}', 'Ђ');
             hs2.Add('~', '~');
             hs2.Add('\u00A0', '\u00A0');
             hs2.Add('¡', '¡');
