@@ -101,9 +101,9 @@ namespace ValriVik.SDKCommon.Common
             ht.Add((char)120, (char)1119); //x
             ht.Add((char)121, (char)1079); //y
             ht.Add((char)122, (char)1109); //z
-            ht.Add((char)123, (char)1096); //{
-            ht.Add((char)124, (char)1078); //|
-            ht.Add((char)125, (char)1106); //}
+            ht.Add((char)123, (char)1064); //{
+            ht.Add((char)124, (char)1046); //|
+            ht.Add((char)125, (char)1026); //}
             ht.Add((char)126, (char)126); //~
             ht.Add((char)160, (char)160); //NO-BREAK SPACE
             ht.Add((char)161, (char)161); //¡
