@@ -99,9 +99,9 @@ namespace ValriVik.SDKCommon.Common
             hs11290.Add('x', 'x');
             hs11290.Add('y', 'y');
             hs11290.Add('z', 'z');
-            hs11290.Add('{', 'š');
-            hs11290.Add('|', 'ž');
-            hs11290.Add('}', 'đ');
+            hs11290.Add('{', 'Š');
+            hs11290.Add('|', 'Ž');
+            hs11290.Add('}', 'Đ');
             hs11290.Add('~', '~');
             hs11290.Add('\x00a0', '\x00a0');
             hs11290.Add('\x00a1', '¡');
