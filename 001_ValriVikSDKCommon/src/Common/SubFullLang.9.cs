@@ -480,7 +480,7 @@ namespace ValriVik.SDKCommon.Common
             k.Add('_', '_');
             k.Add('`', 'ñ');
             k.Add('a', 'a');
-            k.Add('b', 'ل');
+            k.Add('b', 'b');
             k.Add('c', 'c');
             k.Add('d', 'd');
             k.Add('e', 'e');
