@@ -36,8 +36,8 @@ namespace ValriVik.SDKCommon.Common
             hs1157.Add((char)113, 'й'); hs1157.Add((char)114, 'к'); hs1157.Add((char)115, 'ы');
             hs1157.Add((char)116, 'е'); hs1157.Add((char)117, 'г'); hs1157.Add((char)118, 'м');
             hs1157.Add((char)119, 'ц'); hs1157.Add((char)120, 'ч'); hs1157.Add((char)121, 'н');
-            hs1157.Add((char)122, 'я'); hs1157.Add((char)123, 'х'); hs1157.Add((char)124, (char)92);
-            hs1157.Add((char)125, 'ъ'); hs1157.Add((char)126, 'Ё'); hs1157.Add((char)160, (char)160);
+            hs1157.Add((char)122, 'я'); hs1157.Add((char)123, 'Х'); hs1157.Add((char)124, (char)92);
+            hs1157.Add((char)125, 'Ъ'); hs1157.Add((char)126, 'Ё'); hs1157.Add((char)160, (char)160);
             hs1157.Add((char)161, (char)161); hs1157.Add((char)162, (char)162); hs1157.Add((char)163, (char)163);
             hs1157.Add((char)164, (char)164); hs1157.Add((char)165, (char)165); hs1157.Add((char)166, (char)166);
             hs1157.Add((char)167, (char)167); hs1157.Add((char)168, (char)168); hs1157.Add((char)169, (char)169);
