@@ -392,6 +392,9 @@ namespace ValriVik.SDKCommon.Langs
                     isSpecial = ((isEnglishChar(c) && ValriVik.SDK.ValriVikFactory.Instance.Settings.ToIgnoreEnglishWhenReverse && c != ' ') || (char.IsNumber(c)) || c == '\n' || c == '\r');
                     if (!isSpecial)
                     {
+                        char[] pending = tempRev2.ToCharArray();
+                        Array.Reverse(pending);
+                        tempRev += new string(pending);
                         tempRev2 = string.Empty;
                         tempRev += c.ToString();
                     }
@@ -411,6 +414,7 @@ namespace ValriVik.SDKCommon.Langs
                                 arr = tempRev2.ToCharArray();
                                 Array.Reverse(arr);
                                 tempRev += new string(arr);
+                                tempRev2 = string.Empty;
                             }
                         }
                         else
@@ -419,6 +423,7 @@ namespace ValriVik.SDKCommon.Langs
                             arr = tempRev2.ToCharArray();
                             Array.Reverse(arr);
                             tempRev += new string(arr);
+                            tempRev2 = string.Empty;
                         }
                     }
 
@@ -511,7 +516,7 @@ namespace ValriVik.SDKCommon.Langs
                     }
                     else
                     {
-                        arrLines2.Add(("\r\n"));
+                        arrLines2.Add(postFix);
                     }
                 }
 
