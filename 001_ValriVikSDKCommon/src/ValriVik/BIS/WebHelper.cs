@@ -86,6 +86,7 @@ namespace ValriVik.BIS
                 objProcess.EnableRaisingEvents = false;
                 objProcess.StartInfo.FileName = p_url;
                 objProcess.Start();
+                objProcess.Dispose();
             }
             catch (Exception ex)
             {
@@ -427,10 +428,11 @@ namespace ValriVik.BIS
                 Process objProcess = new Process();
                 objProcess.EnableRaisingEvents = false;
 
-                string url = "mailto:" + p_toMail + "?subject=" + p_subject + "&body=" + p_body;
+                string url = "mailto:" + p_toMail + "?subject=" + Uri.EscapeDataString(p_subject ?? "") + "&body=" + Uri.EscapeDataString(p_body ?? "");
 
                 objProcess.StartInfo.FileName = url;
                 objProcess.Start();
+                objProcess.Dispose();
 
             }
             catch (Exception ex)
