@@ -587,7 +587,9 @@ namespace ValriVik.UI
         {
             try
             {
-                int code = ((Process)sender).ExitCode;
+                Process proc = (Process)sender;
+                int code = proc.ExitCode;
+                proc.Dispose();
                 if (code == 0)
                 {
                     mValriVik.ValriVikSettings.Default.ToRunAtStartUp = false;
