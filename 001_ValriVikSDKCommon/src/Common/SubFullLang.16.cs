@@ -106,9 +106,9 @@ namespace ValriVik.SDKCommon.Common
             llHashTable2092.Add('x', 'ч');
             llHashTable2092.Add('y', 'н');
             llHashTable2092.Add('z', 'ә');
-            llHashTable2092.Add('{', 'х');
+            llHashTable2092.Add('{', 'Х');
             llHashTable2092.Add('|', '\\');
-            llHashTable2092.Add('}', 'ҹ');
+            llHashTable2092.Add('}', 'Ҹ');
             llHashTable2092.Add('~', '~');
             llHashTable2092.Add('\x00A0', '\x00A0');
             llHashTable2092.Add('¡', '¡');

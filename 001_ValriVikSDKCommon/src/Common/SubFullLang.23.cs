@@ -386,11 +386,11 @@ namespace ValriVik.SDKCommon.Common
             Lang.Add((char)120, (char)1095);
             Lang.Add((char)121, (char)1085);
             Lang.Add((char)122, (char)1103);
-            Lang.Add((char)123, (char)1093);
+            Lang.Add((char)123, (char)1061);
             // Bar (124) gives 92, and backslash (92) maps to itself, so both keys give the same
             // character.
             Lang.Add((char)124, (char)92);
-            Lang.Add((char)125, (char)1098);
+            Lang.Add((char)125, (char)1066);
             Lang.Add((char)126, (char)1025);
             // Codes 160 to 191 mostly map to themselves, except 170 and 186, which give 46.
             Lang.Add((char)160, (char)160);
@@ -613,9 +613,9 @@ namespace ValriVik.SDKCommon.Common
             Lang.Add((char)120, (char)1095);
             Lang.Add((char)121, (char)1085);
             Lang.Add((char)122, (char)1103);
-            Lang.Add((char)123, (char)1093);
+            Lang.Add((char)123, (char)1061);
             Lang.Add((char)124, (char)92);
-            Lang.Add((char)125, (char)1098);
+            Lang.Add((char)125, (char)1066);
             Lang.Add((char)126, (char)1025);
             // Codes 160 to 191 follow the 1092 table: they map to themselves except 170 and 186,
             // which give 46.

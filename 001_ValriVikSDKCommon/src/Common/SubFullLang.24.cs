@@ -502,9 +502,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'ч');
             hs.Add('y', 'н');
             hs.Add('z', 'я');
-            hs.Add('{', 'х');
+            hs.Add('{', 'Х');
             hs.Add('|', '\\');
-            hs.Add('}', 'ъ');
+            hs.Add('}', 'Ъ');
             hs.Add('~', 'Ё');
             hs.Add('\u00A0', '\u00A0');
             hs.Add('¡', '¡');

@@ -97,9 +97,9 @@ namespace ValriVik.SDKCommon.Common
             hsLang1087.Add('x', 'ч');
             hsLang1087.Add('y', 'н');
             hsLang1087.Add('z', 'я');
-            hsLang1087.Add('{', 'х');
+            hsLang1087.Add('{', 'Х');
             hsLang1087.Add('|', '\\');
-            hsLang1087.Add('}', 'ъ');
+            hsLang1087.Add('}', 'Ъ');
             hsLang1087.Add('~', ')');
             hsLang1087.Add('\u00A0', '\u00A0'); //Non-breaking Space &nbsp;
             hsLang1087.Add('¡', '¡'); //Inverted Exclamation Mark

@@ -323,8 +323,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('X', 'Џ');
             hs.Add('Y', 'Ѕ');
             hs.Add('Z', 'З');
-            // The bracket keys give Cyrillic small letters; their shifted keys below give the same
-            // small letters, not capitals.
+            // The bracket keys give Cyrillic small letters; their shifted keys below give the capitals.
             hs.Add('[', 'ш');
             hs.Add('\\', 'ж');
             hs.Add(']', 'ѓ');
@@ -357,11 +356,10 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'џ');
             hs.Add('y', 'ѕ');
             hs.Add('z', 'з');
-            // '{', '|' and '}' repeat the values of '[', '\\' and ']', so shifted and unshifted
-            // presses on these keys give the same lowercase output.
-            hs.Add('{', 'ш');
-            hs.Add('|', 'ж');
-            hs.Add('}', 'ѓ');
+            // '{', '|' and '}' give the capitals of the values of '[', '\\' and ']'.
+            hs.Add('{', 'Ш');
+            hs.Add('|', 'Ж');
+            hs.Add('}', 'Ѓ');
             hs.Add('~', '~');
 
             // The Latin-1 block below matches GetLang_hs1074 entry for entry, with '/' as the

@@ -495,9 +495,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)120, (Char)1095);
             hs.Add((Char)121, (Char)1085);
             hs.Add((Char)122, (Char)1103);
-            hs.Add((Char)123, (Char)1093);
+            hs.Add((Char)123, (Char)1061);
             hs.Add((Char)124, (Char)92);
-            hs.Add((Char)125, (Char)1098);
+            hs.Add((Char)125, (Char)1066);
             hs.Add((Char)126, (Char)1025);
             hs.Add((Char)160, (Char)160);
             hs.Add((Char)161, (Char)161);

@@ -99,9 +99,9 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add('x', 'x');
             subLang.Add('y', 'y');
             subLang.Add('z', 'z');
-            subLang.Add('{', 'š');
-            subLang.Add('|', 'ž');
-            subLang.Add('}', 'đ');
+            subLang.Add('{', 'Š');
+            subLang.Add('|', 'Ž');
+            subLang.Add('}', 'Đ');
             subLang.Add('~', '~');
             subLang.Add('\u00A0', '\u00A0');
             subLang.Add('¡', '¡');
@@ -301,7 +301,7 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add('x', 'ч');
             subLang.Add('y', 'н');
             subLang.Add('z', 'я');
-            subLang.Add('{', 'х');
+            subLang.Add('{', 'Х');
             subLang.Add('|', '\\');
             subLang.Add('}', '\'');
             subLang.Add('~', 'Ё');
@@ -503,9 +503,9 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add('x', 'ч');
             subLang.Add('y', 'н');
             subLang.Add('z', 'я');
-            subLang.Add('{', 'х');
+            subLang.Add('{', 'Х');
             subLang.Add('|', '\\');
-            subLang.Add('}', 'ї');
+            subLang.Add('}', 'Ї');
             subLang.Add('~', 'Ё');
             subLang.Add('\u00A0', '\u00A0');
             subLang.Add('¡', '¡');

@@ -99,9 +99,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'x');
             hs.Add('y', 'y');
             hs.Add('z', 'z');
-            hs.Add('{', 'š');
-            hs.Add('|', 'ž');
-            hs.Add('}', 'đ');
+            hs.Add('{', 'Š');
+            hs.Add('|', 'Ž');
+            hs.Add('}', 'Đ');
             hs.Add('~', '~');
             hs.Add('\u00A0', '\u00A0');
             hs.Add('¡', '¡');
@@ -300,9 +300,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'ч');
             hs.Add('y', 'н');
             hs.Add('z', 'я');
-            hs.Add('{', 'х');
+            hs.Add('{', 'Х');
             hs.Add('|', '\\');
-            hs.Add('}', 'ъ');
+            hs.Add('}', 'Ъ');
             hs.Add('~', 'Ё');
             hs.Add('\u00A0', '\u00A0');
             hs.Add('¡', '¡');

@@ -105,7 +105,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'й');
             hs.Add('y', 'щ');
             hs.Add('z', 'ю');
-            hs.Add('{', 'ц');
+            hs.Add('{', 'Ц');
             hs.Add('|', '„');
             hs.Add('}', ';');
             hs.Add('~', ')');

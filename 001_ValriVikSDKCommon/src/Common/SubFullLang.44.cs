@@ -314,9 +314,9 @@ namespace ValriVik.SDKCommon.Common
             hsNew.Add('x', 'џ');
             hsNew.Add('y', 'з');
             hsNew.Add('z', 'ѕ');
-            hsNew.Add('{', 'ш');
-            hsNew.Add('|', 'ж');
-            hsNew.Add('}', 'ђ');
+            hsNew.Add('{', 'Ш');
+            hsNew.Add('|', 'Ж');
+            hsNew.Add('}', 'Ђ');
             hsNew.Add('~', '~');
 
             hsNew.Add(Convert.ToChar(160), Convert.ToChar(160));

@@ -103,9 +103,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'x');
             hs.Add('y', 'y');
             hs.Add('z', 'z');
-            hs.Add('{', 'š');
-            hs.Add('|', 'ž');
-            hs.Add('}', 'đ');
+            hs.Add('{', 'Š');
+            hs.Add('|', 'Ž');
+            hs.Add('}', 'Đ');
             hs.Add('~', '~');
             hs.Add('\x00A0', '\x00A0');
             hs.Add('¡', '¡');

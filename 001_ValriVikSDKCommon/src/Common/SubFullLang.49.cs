@@ -502,9 +502,9 @@ namespace ValriVik.SDKCommon.Common
             oHashtable.Add(((char)(120)), ((char)(120))) ;
             oHashtable.Add(((char)(121)), ((char)(121))) ;
             oHashtable.Add(((char)(122)), ((char)(122))) ;
-            oHashtable.Add(((char)(123)), ((char)(353))) ;
-            oHashtable.Add(((char)(124)), ((char)(382))) ;
-            oHashtable.Add(((char)(125)), ((char)(273))) ;
+            oHashtable.Add(((char)(123)), ((char)(352))) ;
+            oHashtable.Add(((char)(124)), ((char)(381))) ;
+            oHashtable.Add(((char)(125)), ((char)(272))) ;
             oHashtable.Add(((char)(126)), ((char)(126))) ;
             oHashtable.Add(((char)(160)), ((char)(160))) ;
             oHashtable.Add(((char)(161)), ((char)(161))) ;

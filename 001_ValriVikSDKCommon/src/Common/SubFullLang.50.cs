@@ -101,9 +101,9 @@ namespace ValriVik.SDKCommon.Common
             LangCS.Add('x', 'џ');
             LangCS.Add('y', 'з');
             LangCS.Add('z', 'ѕ');
-            LangCS.Add('{', 'ш');
-            LangCS.Add('|', 'ж');
-            LangCS.Add('}', 'ђ');
+            LangCS.Add('{', 'Ш');
+            LangCS.Add('|', 'Ж');
+            LangCS.Add('}', 'Ђ');
             LangCS.Add('~', '~');
             LangCS.Add('\u00A0', '\u00A0');
             LangCS.Add('¡', '¡');

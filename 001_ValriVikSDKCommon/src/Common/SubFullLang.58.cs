@@ -97,9 +97,9 @@ namespace ValriVik.SDKCommon.Common
             ht.Add('x', 'x');
             ht.Add('y', 'y');
             ht.Add('z', 'z');
-            ht.Add('{', 'š');
-            ht.Add('|', 'ž');
-            ht.Add('}', 'đ');
+            ht.Add('{', 'Š');
+            ht.Add('|', 'Ž');
+            ht.Add('}', 'Đ');
             ht.Add('~', '~');
             ht.Add('\u00A0', '\u00A0');
             ht.Add('¡', '¡');

@@ -37,8 +37,8 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('l', 'l'); hs.Add('m', 'm'); hs.Add('n', 'n'); hs.Add('o', 'o');
             hs.Add('p', 'p'); hs.Add('q', 'q'); hs.Add('r', 'r'); hs.Add('s', 's');
             hs.Add('t', 't'); hs.Add('u', 'u'); hs.Add('v', 'v'); hs.Add('w', 'w');
-            hs.Add('x', 'x'); hs.Add('y', 'y'); hs.Add('z', 'z'); hs.Add('{', 'š');
-            hs.Add('|', 'ž'); hs.Add('}', 'đ'); hs.Add('~', '~'); hs.Add('\u00A0', '\u00A0');
+            hs.Add('x', 'x'); hs.Add('y', 'y'); hs.Add('z', 'z'); hs.Add('{', 'Š');
+            hs.Add('|', 'Ž'); hs.Add('}', 'Đ'); hs.Add('~', '~'); hs.Add('\u00A0', '\u00A0');
 
             hs.Add('¡', '¡'); hs.Add('¢', '¢'); hs.Add('£', '£'); hs.Add('¤', '¤');
             hs.Add('¥', '¥'); hs.Add('¦', '¦'); hs.Add('§', '§'); hs.Add('¨', '¨');

@@ -105,9 +105,9 @@ namespace ValriVik.SDKCommon.Common
             Lang_hs1133.Add('x', '\x447');
             Lang_hs1133.Add('y', '\x43D');
             Lang_hs1133.Add('z', '\x44F');
-            Lang_hs1133.Add('{', '\x445');
-            Lang_hs1133.Add('|', '\x4A3');
-            Lang_hs1133.Add('}', '\x44A');
+            Lang_hs1133.Add('{', '\x425');
+            Lang_hs1133.Add('|', '\x4A2');
+            Lang_hs1133.Add('}', '\x42A');
             Lang_hs1133.Add('~', '\x4D8');
             Lang_hs1133.Add('\x00A0', '\x00A0');
             Lang_hs1133.Add('\x00A1', '\x00A1');

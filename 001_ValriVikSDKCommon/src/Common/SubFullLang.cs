@@ -501,9 +501,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('x', 'ч');
             hs.Add('y', 'н');
             hs.Add('z', 'я');
-            hs.Add('{', 'к');
+            hs.Add('{', 'К');
             hs.Add('|', '\\');
-            hs.Add('}', 'ъ');
+            hs.Add('}', 'Ъ');
             hs.Add('~', '+');
             hs.Add('\u00A0', '\u00A0');
             hs.Add('¡', '¡');
