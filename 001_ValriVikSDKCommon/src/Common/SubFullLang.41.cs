@@ -70,7 +70,7 @@ namespace ValriVik.SDKCommon.Common
             hb.Add(']', '+');
             hb.Add('^', '&');
             hb.Add('_', '_');
-            hb.Add('`', 'ö');
+            hb.Add('`', '^');
             hb.Add('a', 'a');
             hb.Add('b', 'b');
             hb.Add('c', 'c');

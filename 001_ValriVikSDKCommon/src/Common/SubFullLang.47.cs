@@ -70,7 +70,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add(']', '+');
             ht.Add('^', '&');
             ht.Add('_', '_');
-            ht.Add('`', 'ö');
+            ht.Add('`', '^');
             ht.Add('a', 'a');
             ht.Add('b', 'b');
             ht.Add('c', 'c');
