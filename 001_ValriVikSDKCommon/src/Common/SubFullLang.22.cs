@@ -9,7 +9,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(' ', ' ');
             hs.Add('!', '!');
             hs.Add('"', 'ଠ');
-            hs.Add('#', '्');
+            hs.Add('#', '୍');
             hs.Add('$', '$');
             hs.Add('%', '%');
             hs.Add('&', '&');
@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', 'य');
+            hs.Add('/', 'ଯ');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -408,7 +408,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(' ', ' ');
             hs.Add('!', '੍');
             hs.Add('"', 'ਠ');
-            hs.Add('#', '्');
+            hs.Add('#', '੍');
             hs.Add('$', '$');
             hs.Add('%', '%');
             hs.Add('&', '&');
@@ -420,7 +420,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', 'य');
+            hs.Add('/', 'ਯ');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');

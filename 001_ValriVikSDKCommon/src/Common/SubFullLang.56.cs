@@ -213,7 +213,7 @@ namespace ValriVik.SDKCommon.Common
           List.Add(' ', ' ');
           List.Add('!', '!');
           List.Add('"', '"');
-          List.Add('#', '्');
+          List.Add('#', '#');
           List.Add('$', '$');
           List.Add('%', '%');
           List.Add('&', '&');
@@ -225,7 +225,7 @@ namespace ValriVik.SDKCommon.Common
           List.Add(',', ',');
           List.Add('-', '-');
           List.Add('.', '.');
-          List.Add('/', 'य');
+          List.Add('/', '/');
           List.Add('0', '0');
           List.Add('1', '1');
           List.Add('2', '2');
