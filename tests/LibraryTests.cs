@@ -26,6 +26,7 @@ public class LibraryTests
     [InlineData(LanguagesEnum.Hebrew_Israel, "שלום", "akuo")]
     [InlineData(LanguagesEnum.Russian_Russia, "ghbdtn", "привет")]
     [InlineData(LanguagesEnum.Russian_Russia, "Привет", "Ghbdtn")]
+    [InlineData(LanguagesEnum.Russian_Russia, "{[}]", "ХхЪъ")]
     [InlineData(LanguagesEnum.German_Germany, "yör", "z;r")]
     [InlineData(LanguagesEnum.French_France, "qwerty", "azerty")]
     [InlineData(LanguagesEnum.Arabic_Saudi_Arabia, "lvpfh", "مرحبا")]
@@ -63,6 +64,9 @@ public class LibraryTests
             ValriVikFactory.Instance.Settings.ToIgnoreEnglishWhenReverse = false;
             Assert.Equal("123 cba שלום", v_lc.ConvertReverseString("םולש abc 123"));
             Assert.Equal("(ba)\r\n\r\ndc", v_lc.ConvertReverseString("(ab)\r\n\r\ncd"));
+            Assert.Equal("1234-050 םש", v_lc.ConvertReverseString("שם 050-1234"));
+            Assert.Equal("12\nםש", v_lc.ConvertReverseString("שם\n12"));
+            Assert.Equal("cba\r\n", v_lc.ConvertReverseString("abc\r\n"));
             ValriVikFactory.Instance.Settings.ToIgnoreEnglishWhenReverse = true;
             Assert.Equal("123 abc שלום", v_lc.ConvertReverseString("םולש abc 123"));
         }
@@ -140,6 +144,9 @@ public class LibraryTests
         {
             Assert.Equal(v_table[v_key], v_read[v_key]);
         }
+        v_writer = new StringWriter();
+        v_serializer.Serialize(v_writer, new HashtableSerailizable());
+        Assert.Empty((HashtableSerailizable)v_serializer.Deserialize(System.Xml.XmlReader.Create(new StringReader(v_writer.ToString()))));
     }
 
     // job 8
