@@ -6,6 +6,7 @@ namespace mValriVik
     //********************************************
     internal sealed partial class ValriVikSettings
     {
+        private readonly object m_saveLock = new object();
         //****************************************
         public ValriVikSettings()
         {
@@ -20,6 +21,17 @@ namespace mValriVik
             foreach (SettingsProperty v_property in this.Properties)
             {
                 this[v_property.Name] = this[v_property.Name];
+            }
+        }
+        //****************************************
+        /// <summary>
+        /// the start-up and the exit handler of AutoRun.exe save from two threads: one at a time
+        /// </summary>
+        public override void Save()
+        {
+            lock (m_saveLock)
+            {
+                base.Save();
             }
         }
     }
