@@ -15,7 +15,6 @@ public class ActiveLangTests : IDisposable
         Environment.SetEnvironmentVariable(LayoutVariable, null);
     }
 
-    // job 10
     [Fact]
     public void ActiveWindowLanguage_IsTheActiveKeyboardLayout()
     {

@@ -20,7 +20,7 @@ public class LibraryTests
         return ValriVikFactory.Instance.CreateLC(p_lang);
     }
 
-    // job 1: each converter class fixes text typed on the other layout
+    // each converter class fixes text typed on the other layout
     [Theory]
     [InlineData(LanguagesEnum.Hebrew_Israel, "akuo", "שלום")]
     [InlineData(LanguagesEnum.Hebrew_Israel, "שלום", "akuo")]
@@ -54,7 +54,6 @@ public class LibraryTests
         Assert.Equal("שלום שלום", v_lc.ConvertVirtualString("שלום akuo", ForcedLanguageTyping.ForceForeignTyping));
     }
 
-    // job 2
     [Fact]
     public void ConvertReverseString_HonoursToIgnoreEnglishWhenReverse()
     {
@@ -76,7 +75,6 @@ public class LibraryTests
         }
     }
 
-    // job 3
     [Fact]
     public void ConvertUpperLowerString_TogglesByTheFirstLetter()
     {
@@ -87,7 +85,6 @@ public class LibraryTests
         Assert.Equal("", v_lc.ConvertUpperLowerString(""));
     }
 
-    // job 4
     [Fact]
     public void ConverterFacts_CapitalsSamplesAndLocalizedSoft()
     {
@@ -104,7 +101,6 @@ public class LibraryTests
         Assert.IsType<LocalizedSoft_EN>(LC(LanguagesEnum.Hebrew_Israel).LocalizedSoft);
     }
 
-    // job 5
     [Fact]
     public void Automation_ConvertsAFileIntoAnother()
     {
@@ -118,7 +114,6 @@ public class LibraryTests
         Assert.Equal("םולש", File.ReadAllText(v_out));
     }
 
-    // job 6
     [Fact]
     public void GetSubConverterByLangID_GivesTheLayoutTableOrNull()
     {
@@ -129,7 +124,6 @@ public class LibraryTests
         Assert.Null(SubConvertorGenerator.Instance.GetSubConverterByLangID(99999));
     }
 
-    // job 7
     [Fact]
     public void HashtableSerailizable_WrittenToXmlAndReadBack()
     {
@@ -149,7 +143,6 @@ public class LibraryTests
         Assert.Empty((HashtableSerailizable)v_serializer.Deserialize(System.Xml.XmlReader.Create(new StringReader(v_writer.ToString()))));
     }
 
-    // job 8
     [Fact]
     public void WebHelper_TranslateLinkChoosesTheLanguage()
     {
@@ -195,7 +188,6 @@ public class LibraryTests
         Assert.Equal(v_result, WebHelper.Instance.IsConntected);
     }
 
-    // job 9
     [Fact]
     public void CommonFunc_HtmlEncodeAndConvStrToUnicodeX()
     {
@@ -203,7 +195,6 @@ public class LibraryTests
         Assert.Equal("%25d7%25a9%2561", CommonFunc.ConvStrToUnicodeX("שa"));
     }
 
-    // job 11
     [Fact]
     public void Logger_LogUI_AndUtilGetVersion()
     {

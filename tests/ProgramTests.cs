@@ -29,7 +29,6 @@ public class ProgramTests
         }
     }
 
-    // job 12
     [Fact]
     public void FrmMain_StartSetsUpTheConverterTheManualWindowAndTheTranslateLanguage()
     {
@@ -51,7 +50,6 @@ public class ProgramTests
         }
     }
 
-    // jobs 14 and 15
     [Fact]
     public void TrayMenu_EachItemDoesItsHandlersJob()
     {
@@ -104,7 +102,6 @@ public class ProgramTests
         return v_timer;
     }
 
-    // job 13
     [Fact]
     public void FrmManual_ButtonsConvertSearchAndTranslateTheText()
     {
@@ -133,7 +130,6 @@ public class ProgramTests
         }
     }
 
-    // job 18
     [Fact]
     public void ValriVikHelper_ConvertsTheClipboardText()
     {
@@ -173,7 +169,6 @@ public class ProgramTests
         Assert.Equal(0x0409, ValriVikHelper.Instance.LowWord(0x040D0409));
     }
 
-    // job 16
     [Fact]
     public void Settings_AreInForceAgainAfterARestart()
     {
@@ -195,7 +190,7 @@ public class ProgramTests
         }
     }
 
-    // jobs 12 and 17: the program as a user starts it, with a home of its own
+    // the program as a user starts it, with a home of its own
     [Fact]
     public void FirstStart_RunsFirstUseOnceAndSavesTheSettings()
     {
