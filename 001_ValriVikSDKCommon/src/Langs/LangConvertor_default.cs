@@ -103,7 +103,7 @@ namespace ValriVik.SDKCommon.Langs
                         m_CharSetIsUnicodeEnum = p_CharSetIsUnicodeEnum;
                         m_isMainLC = p_isMainLC;
                         m_secondaryLang = p_secondaryLang;
-                        m_primareyLang = 1033;
+                        m_primareyLang = Common.CommonFunc.lang_English;
                         SetLocalizedSoft();
                     }
                     catch (Exception ex)
@@ -207,7 +207,7 @@ namespace ValriVik.SDKCommon.Langs
                 StringBuilder sb = new StringBuilder(2);
                 System.Byte[] keyStateNative = new byte[256];
 
-                Common.DllImport.ActivateKeyboardLayout((int)langFrom, 8u);
+                Common.DllImport.ActivateKeyboardLayout((int)langFrom, Common.CommonFunc.KLF_REORDER);
 
                 
                 if (p_simulatedShiftKey)
@@ -221,7 +221,7 @@ namespace ValriVik.SDKCommon.Langs
                 }
 
                 int vKey = Common.DllImport.VkKeyScan(KeyChar) & 0xff;
-                Common.DllImport.ActivateKeyboardLayout((int)langTo, 8u);
+                Common.DllImport.ActivateKeyboardLayout((int)langTo, Common.CommonFunc.KLF_REORDER);
                 if (p_simulatedShiftKey || p_simulatedCapsLock)
                 {
                     Common.DllImport.SetKeyboardState(keyStateNative);
@@ -744,7 +744,7 @@ namespace ValriVik.SDKCommon.Langs
         {
             try
             {
-                Common.DllImport.ActivateKeyboardLayout((int)m_primareyLang, 8u);
+                Common.DllImport.ActivateKeyboardLayout((int)m_primareyLang, Common.CommonFunc.KLF_REORDER);
             }
             catch (Exception ex)
             {
