@@ -36,6 +36,7 @@ public class LibraryTests
     [InlineData(LanguagesEnum.Georgian_Georgia, "qwerty", "ღჯუკენ")]
     [InlineData(LanguagesEnum.Vietnamese_Vietnam, "1234", "ăâêô")]
     [InlineData(LanguagesEnum.Azeri_Cyrillic_Azerbaijan, "ghbdtn", "привет")]
+    [InlineData((LanguagesEnum)1157, "ghbdtn /?", "привет .,")]
     [InlineData(LanguagesEnum.Afrikaans_South_Africa, "Hallo", "Hallo")]
     [InlineData(LanguagesEnum.Hebrew_Gibrish, "ùìåí", "שלום")]
     [InlineData(LanguagesEnum.Hebrew_Gibrish, "שלום", "ùìåí")]

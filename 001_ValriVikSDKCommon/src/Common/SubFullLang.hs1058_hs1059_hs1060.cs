@@ -225,7 +225,7 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add(',', 'б');
             subLang.Add('-', '-');
             subLang.Add('.', 'ю');
-            subLang.Add('/', ',');
+            subLang.Add('/', '.');
             subLang.Add('0', '0');
             subLang.Add('1', '1');
             subLang.Add('2', '2');
@@ -241,7 +241,7 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add('<', 'Б');
             subLang.Add('=', '=');
             subLang.Add('>', 'Ю');
-            subLang.Add('?', '.');
+            subLang.Add('?', ',');
             subLang.Add('@', '"');
             subLang.Add('A', 'Ф');
             subLang.Add('B', 'І');
@@ -427,7 +427,7 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add(',', 'б');
             subLang.Add('-', '-');
             subLang.Add('.', 'ю');
-            subLang.Add('/', ',');
+            subLang.Add('/', '.');
             subLang.Add('0', '0');
             subLang.Add('1', '1');
             subLang.Add('2', '2');
@@ -443,7 +443,7 @@ namespace ValriVik.SDKCommon.Common
             subLang.Add('<', 'Б');
             subLang.Add('=', '=');
             subLang.Add('>', 'Ю');
-            subLang.Add('?', '.');
+            subLang.Add('?', ',');
             subLang.Add('@', '"');
             subLang.Add('A', 'Ф');
             subLang.Add('B', 'И');

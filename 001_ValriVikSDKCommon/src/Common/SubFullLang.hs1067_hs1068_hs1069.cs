@@ -248,7 +248,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', 'ç');
             hs.Add('-', '-');
             hs.Add('.', 'ş');
-            hs.Add('/', ',');
+            hs.Add('/', '.');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -264,7 +264,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', 'Ç');
             hs.Add('=', '=');
             hs.Add('>', 'Ş');
-            hs.Add('?', '.');
+            hs.Add('?', ',');
             hs.Add('@', '"');
             hs.Add('A', 'A');
             hs.Add('B', 'B');

@@ -426,7 +426,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', 'б');
             hs.Add('-', '-');
             hs.Add('.', 'ю');
-            hs.Add('/', ',');
+            hs.Add('/', '.');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -442,7 +442,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', 'Б');
             hs.Add('=', '=');
             hs.Add('>', 'Ю');
-            hs.Add('?', '.');
+            hs.Add('?', ',');
             hs.Add('@', '"');
             hs.Add('A', 'Ф');
             hs.Add('B', 'И');

@@ -296,11 +296,11 @@ namespace ValriVik.SDKCommon.Common
             Lang.Add((char)42, (char)42);
             Lang.Add((char)43, (char)43);
             // Comma (44) and period (46) give the Cyrillic values 1073 and 1102. Slash (47) gives
-            // 44, so in this table the comma character comes from the slash key.
+            // 46, so in this table the period character comes from the slash key.
             Lang.Add((char)44, (char)1073);
             Lang.Add((char)45, (char)45);
             Lang.Add((char)46, (char)1102);
-            Lang.Add((char)47, (char)44);
+            Lang.Add((char)47, (char)46);
             Lang.Add((char)48, (char)48);
             Lang.Add((char)49, (char)49);
             Lang.Add((char)50, (char)50);
@@ -319,9 +319,9 @@ namespace ValriVik.SDKCommon.Common
             Lang.Add((char)60, (char)1041);
             Lang.Add((char)61, (char)61);
             Lang.Add((char)62, (char)1070);
-            // Key 63 gives 46 and key 64 gives 34. Both results are ASCII keys of this same table,
-            // so converting a second time would map them again, to 1102 and 1069.
-            Lang.Add((char)63, (char)46);
+            // Key 63 gives 44 and key 64 gives 34. Both results are ASCII keys of this same table,
+            // so converting a second time would map them again, to 1073 and 1069.
+            Lang.Add((char)63, (char)44);
             Lang.Add((char)64, (char)34);
             Lang.Add((char)65, (char)1060);
             Lang.Add((char)66, (char)1048);
@@ -425,7 +425,7 @@ namespace ValriVik.SDKCommon.Common
             Lang.Add((char)189, (char)189);
             Lang.Add((char)190, (char)190);
             Lang.Add((char)191, (char)191);
-            // Every code from 192 to 255 except 215 and 247 maps to 46, the value key 63 also
+            // Every code from 192 to 255 except 215 and 247 maps to 46, the value key 47 also
             // gives. Accented Latin letters therefore all become the same ASCII character.
             Lang.Add((char)192, (char)46);
             Lang.Add((char)193, (char)46);
@@ -532,7 +532,7 @@ namespace ValriVik.SDKCommon.Common
             // pair differs by 1, not by 32.
             Lang.Add((char)45, (char)1171);
             Lang.Add((char)46, (char)1102);
-            Lang.Add((char)47, (char)44);
+            Lang.Add((char)47, (char)46);
             Lang.Add((char)48, (char)48);
             Lang.Add((char)49, (char)49);
             Lang.Add((char)50, (char)50);
@@ -548,7 +548,7 @@ namespace ValriVik.SDKCommon.Common
             Lang.Add((char)60, (char)1041);
             Lang.Add((char)61, (char)1203);
             Lang.Add((char)62, (char)1070);
-            Lang.Add((char)63, (char)46);
+            Lang.Add((char)63, (char)44);
             Lang.Add((char)64, (char)34);
             Lang.Add((char)65, (char)1060);
             Lang.Add((char)66, (char)1048);

@@ -29,7 +29,7 @@ namespace ValriVik.SDKCommon.Common
             Lang_hs1133.Add(',', '\x431');
             Lang_hs1133.Add('-', '-');
             Lang_hs1133.Add('.', '\x44E');
-            Lang_hs1133.Add('/', ',');
+            Lang_hs1133.Add('/', '.');
             Lang_hs1133.Add('0', '\x2116');
             Lang_hs1133.Add('1', '!');
             Lang_hs1133.Add('2', '\x4E9');
@@ -45,7 +45,7 @@ namespace ValriVik.SDKCommon.Common
             Lang_hs1133.Add('<', '\x411');
             Lang_hs1133.Add('=', '\x4AF');
             Lang_hs1133.Add('>', '\x42E');
-            Lang_hs1133.Add('?', '.');
+            Lang_hs1133.Add('?', ',');
             Lang_hs1133.Add('@', '\x4E8');
             Lang_hs1133.Add('A', '\x424');
             Lang_hs1133.Add('B', '\x418');

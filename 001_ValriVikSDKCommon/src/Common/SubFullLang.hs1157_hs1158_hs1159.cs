@@ -11,12 +11,12 @@ namespace ValriVik.SDKCommon.Common
             hs1157.Add('&', '?'); hs1157.Add((char)39, 'э'); hs1157.Add((char)40, (char)40);
             hs1157.Add((char)41, (char)41); hs1157.Add((char)42, (char)42); hs1157.Add((char)43, (char)43);
             hs1157.Add((char)44, 'б'); hs1157.Add((char)45, (char)45); hs1157.Add((char)46, 'ю');
-            hs1157.Add((char)47, (char)44); hs1157.Add((char)48, (char)48); hs1157.Add((char)49, (char)49);
+            hs1157.Add((char)47, (char)46); hs1157.Add((char)48, (char)48); hs1157.Add((char)49, (char)49);
             hs1157.Add((char)50, (char)50); hs1157.Add((char)51, (char)51); hs1157.Add((char)52, (char)52);
             hs1157.Add((char)53, (char)53); hs1157.Add((char)54, (char)54); hs1157.Add((char)55, (char)55);
             hs1157.Add((char)56, (char)56); hs1157.Add((char)57, (char)57); hs1157.Add((char)58, 'Ж');
             hs1157.Add((char)59, 'ж'); hs1157.Add((char)60, 'Б'); hs1157.Add((char)61, (char)61);
-            hs1157.Add((char)62, 'Ю'); hs1157.Add((char)63, (char)46); hs1157.Add((char)64, (char)34);
+            hs1157.Add((char)62, 'Ю'); hs1157.Add((char)63, (char)44); hs1157.Add((char)64, (char)34);
             hs1157.Add((char)65, 'Ф'); hs1157.Add((char)66, 'И'); hs1157.Add((char)67, 'С');
             hs1157.Add((char)68, 'В'); hs1157.Add((char)69, 'У'); hs1157.Add((char)70, 'А');
             hs1157.Add((char)71, 'П'); hs1157.Add((char)72, 'Р'); hs1157.Add((char)73, 'Ш');

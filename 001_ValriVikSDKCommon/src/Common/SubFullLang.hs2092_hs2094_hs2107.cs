@@ -30,7 +30,7 @@ namespace ValriVik.SDKCommon.Common
             llHashTable2092.Add(',', 'б');
             llHashTable2092.Add('-', '-');
             llHashTable2092.Add('.', 'ө');
-            llHashTable2092.Add('/', ',');
+            llHashTable2092.Add('/', '.');
             llHashTable2092.Add('0', '0');
             llHashTable2092.Add('1', '1');
             llHashTable2092.Add('2', '2');
@@ -46,7 +46,7 @@ namespace ValriVik.SDKCommon.Common
             llHashTable2092.Add('<', 'Б');
             llHashTable2092.Add('=', '=');
             llHashTable2092.Add('>', 'Ө');
-            llHashTable2092.Add('?', '.');
+            llHashTable2092.Add('?', ',');
             llHashTable2092.Add('@', '"');
             llHashTable2092.Add('A', 'Ф');
             llHashTable2092.Add('B', 'И');

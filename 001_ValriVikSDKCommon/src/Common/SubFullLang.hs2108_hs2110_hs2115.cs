@@ -446,7 +446,7 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add(',', 'б');
             hsa.Add('-', 'ғ');
             hsa.Add('.', 'ю');
-            hsa.Add('/', ',');
+            hsa.Add('/', '.');
             hsa.Add('0', '0');
             hsa.Add('1', '1');
             hsa.Add('2', '2');
@@ -462,7 +462,7 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add('<', 'Б');
             hsa.Add('=', 'ҳ');
             hsa.Add('>', 'Ю');
-            hsa.Add('?', '.');
+            hsa.Add('?', ',');
             hsa.Add('@', '\"');
 
             hsa.Add('A', 'Ф');
