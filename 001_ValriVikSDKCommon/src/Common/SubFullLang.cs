@@ -423,7 +423,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', 'ь');
             hs.Add('-', 'е');
             hs.Add('.', 'в');
-            hs.Add('/', 'Ю');
+            hs.Add('/', 'ю');
 
             hs.Add('0', '?');
             hs.Add('1', '№');
@@ -441,7 +441,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', 'Ь');
             hs.Add('=', 'щ');
             hs.Add('>', 'В');
-            hs.Add('?', 'ю');
+            hs.Add('?', 'Ю');
             hs.Add('@', '2');
             hs.Add('A', 'Й');
             hs.Add('B', 'М');

@@ -23,7 +23,7 @@ namespace ValriVik.SDKCommon.Common
 			hs_mn.Add(',', ',');
 			hs_mn.Add('-', '-');
 			hs_mn.Add('.', '.');
-			hs_mn.Add('/', '?');
+			hs_mn.Add('/', '/');
 			hs_mn.Add('0', '0');
 			hs_mn.Add('1', '1');
 			hs_mn.Add('2', '2');
@@ -39,7 +39,7 @@ namespace ValriVik.SDKCommon.Common
 			hs_mn.Add('<', '<');
 			hs_mn.Add('=', '=');
 			hs_mn.Add('>', '>');
-			hs_mn.Add('?', '/');
+			hs_mn.Add('?', '?');
 			hs_mn.Add('@', '@');
 			hs_mn.Add('A', 'A');
 			hs_mn.Add('B', 'B');
@@ -221,7 +221,7 @@ namespace ValriVik.SDKCommon.Common
 			hs_mr.Add(',', ',');
 			hs_mr.Add('-', '-');
 			hs_mr.Add('.', '.');
-			hs_mr.Add('/', 'Ç');
+			hs_mr.Add('/', 'ç');
 			hs_mr.Add('0', '0');
 			hs_mr.Add('1', '1');
 			hs_mr.Add('2', '2');
@@ -237,7 +237,7 @@ namespace ValriVik.SDKCommon.Common
 			hs_mr.Add('<', ';');
 			hs_mr.Add('=', '+');
 			hs_mr.Add('>', ':');
-			hs_mr.Add('?', 'ç');
+			hs_mr.Add('?', 'Ç');
 			hs_mr.Add('@', '"');
 			hs_mr.Add('A', 'A');
 			hs_mr.Add('B', 'B');
@@ -419,7 +419,7 @@ namespace ValriVik.SDKCommon.Common
 			hs_ar.Add(',', 'و');
 			hs_ar.Add('-', '-');
 			hs_ar.Add('.', 'ز');
-			hs_ar.Add('/', '؟');
+			hs_ar.Add('/', 'ظ');
 			hs_ar.Add('0', '0');
 			hs_ar.Add('1', '1');
 			hs_ar.Add('2', '2');
@@ -435,7 +435,7 @@ namespace ValriVik.SDKCommon.Common
 			hs_ar.Add('<', ',');
 			hs_ar.Add('=', '=');
 			hs_ar.Add('>', '.');
-			hs_ar.Add('?', 'ظ');
+			hs_ar.Add('?', '؟');
 			hs_ar.Add('@', '@');
 			hs_ar.Add('A', 'ش');
 			hs_ar.Add('B', 'ل');

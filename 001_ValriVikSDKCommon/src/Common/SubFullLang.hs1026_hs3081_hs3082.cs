@@ -29,7 +29,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', 'Б');
+            hs.Add('/', 'б');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -45,7 +45,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', 'ы');
             hs.Add('=', '=');
             hs.Add('>', '€');
-            hs.Add('?', 'б');
+            hs.Add('?', 'Б');
             hs.Add('@', '?');
             hs.Add('A', 'Ь');
             hs.Add('B', 'Ф');
@@ -232,7 +232,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -248,7 +248,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');

@@ -500,7 +500,7 @@ namespace ValriVik.SDKCommon.Common
         /// <summary>
         /// Builds the table tagged "1032", where ASCII letters become Greek letters and most
         /// punctuation stays as typed. Uppercase and lowercase Latin letters map to Greek capitals
-        /// and small letters. 'Q' and 'q' give ';', and '/' and '?' swap. Every accented Latin-1
+        /// and small letters. 'Q' and 'q' give ';'. Every accented Latin-1
         /// letter from À to ÿ, and also ª and º, gives '/', while × and ÷ keep their value.
         /// </summary>
         public virtual HashtableSerailizable GetLang_hs1032()
@@ -524,8 +524,7 @@ namespace ValriVik.SDKCommon.Common
             hs_LoLang.Add((Char)',', (Char)',');
             hs_LoLang.Add((Char)'-', (Char)'-');
             hs_LoLang.Add((Char)'.', (Char)'.');
-            // '/' gives '?' and '?' gives '/', a swap: "a/b?" converts to "α?β/".
-            hs_LoLang.Add((Char)'/', (Char)'?');
+            hs_LoLang.Add((Char)'/', (Char)'/');
             hs_LoLang.Add((Char)'0', (Char)'0');
             hs_LoLang.Add((Char)'1', (Char)'1');
             hs_LoLang.Add((Char)'2', (Char)'2');
@@ -541,7 +540,7 @@ namespace ValriVik.SDKCommon.Common
             hs_LoLang.Add((Char)'<', (Char)'<');
             hs_LoLang.Add((Char)'=', (Char)'=');
             hs_LoLang.Add((Char)'>', (Char)'>');
-            hs_LoLang.Add((Char)'?', (Char)'/');
+            hs_LoLang.Add((Char)'?', (Char)'?');
             hs_LoLang.Add((Char)'@', (Char)'@');
             // Greek letters lie outside both key ranges, so these outputs are never keys
             // themselves. Converting 'α' again finds no entry, unlike the Latin outputs of the

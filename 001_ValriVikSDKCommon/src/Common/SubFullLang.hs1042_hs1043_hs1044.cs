@@ -419,7 +419,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -435,7 +435,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');

@@ -23,7 +23,7 @@ namespace ValriVik.SDKCommon.Common
             hashtableSerailizable.Add(',', (char)',');
             hashtableSerailizable.Add('-', (char)'-');
             hashtableSerailizable.Add('.', (char)'.');
-            hashtableSerailizable.Add('/', (char)'?');
+            hashtableSerailizable.Add('/', (char)'/');
             hashtableSerailizable.Add('0', (char)'0');
             hashtableSerailizable.Add('1', (char)'1');
             hashtableSerailizable.Add('2', (char)'2');
@@ -39,7 +39,7 @@ namespace ValriVik.SDKCommon.Common
             hashtableSerailizable.Add('<', (char)';');
             hashtableSerailizable.Add('=', (char)'=');
             hashtableSerailizable.Add('>', (char)':');
-            hashtableSerailizable.Add('?', (char)'/');
+            hashtableSerailizable.Add('?', (char)'?');
             hashtableSerailizable.Add('@', (char)'"');
             hashtableSerailizable.Add('A', (char)'A');
             hashtableSerailizable.Add('B', (char)'B');
@@ -424,7 +424,7 @@ namespace ValriVik.SDKCommon.Common
             hashtableSerailizable.Add(',', (char)'و');
             hashtableSerailizable.Add('-', (char)'-');
             hashtableSerailizable.Add('.', (char)'ز');
-            hashtableSerailizable.Add('/', (char)'؟');
+            hashtableSerailizable.Add('/', (char)'ظ');
             hashtableSerailizable.Add('0', (char)'0');
             hashtableSerailizable.Add('1', (char)'1');
             hashtableSerailizable.Add('2', (char)'2');
@@ -440,7 +440,7 @@ namespace ValriVik.SDKCommon.Common
             hashtableSerailizable.Add('<', (char)',');
             hashtableSerailizable.Add('=', (char)'=');
             hashtableSerailizable.Add('>', (char)'.');
-            hashtableSerailizable.Add('?', (char)'ظ');
+            hashtableSerailizable.Add('?', (char)'؟');
             hashtableSerailizable.Add('@', (char)'@');
             hashtableSerailizable.Add('A', (char)'ش');
             hashtableSerailizable.Add('B', (char)'ل');

@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
             htt.Add(',', ',');
             htt.Add('-', '-');
             htt.Add('.', '.');
-            htt.Add('/', '?');
+            htt.Add('/', '/');
             htt.Add('0', '0');
             htt.Add('1', '1');
             htt.Add('2', '2');
@@ -37,7 +37,7 @@ namespace ValriVik.SDKCommon.Common
             htt.Add('<', '<');
             htt.Add('=', '=');
             htt.Add('>', '>');
-            htt.Add('?', '/');
+            htt.Add('?', '?');
             htt.Add('@', '@');
             htt.Add('A', 'A');
             htt.Add('B', 'B');
@@ -220,7 +220,7 @@ namespace ValriVik.SDKCommon.Common
             htt.Add(',', '،');
             htt.Add('-', '-');
             htt.Add('.', '۔');
-            htt.Add('/', '؟');
+            htt.Add('/', '/');
             htt.Add('0', '0');
             htt.Add('1', '1');
             htt.Add('2', '2');
@@ -236,7 +236,7 @@ namespace ValriVik.SDKCommon.Common
             htt.Add('<', '>');
             htt.Add('=', '=');
             htt.Add('>', '<');
-            htt.Add('?', '/');
+            htt.Add('?', '؟');
             htt.Add('@', '@');
             htt.Add('A', 'م');
             htt.Add('B', 'ش');
@@ -418,7 +418,7 @@ namespace ValriVik.SDKCommon.Common
             htt.Add(',', ',');
             htt.Add('-', '-');
             htt.Add('.', '.');
-            htt.Add('/', 'Ç');
+            htt.Add('/', 'ç');
             htt.Add('0', '0');
             htt.Add('1', '1');
             htt.Add('2', '2');
@@ -434,7 +434,7 @@ namespace ValriVik.SDKCommon.Common
             htt.Add('<', ';');
             htt.Add('=', '/');
             htt.Add('>', ':');
-            htt.Add('?', 'ç');
+            htt.Add('?', 'Ç');
             htt.Add('@', '\"');
             htt.Add('A', 'A');
             htt.Add('B', 'B');

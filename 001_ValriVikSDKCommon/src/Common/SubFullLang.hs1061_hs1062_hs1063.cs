@@ -63,8 +63,7 @@ namespace ValriVik.SDKCommon.Common{
 				hs_lt.Add(',','\u002C');//0x2C	,
 				hs_lt.Add('-','\u002D');//0x2D -
 				hs_lt.Add('.',		'.');//0x2E
-				// '/' and '?' swap places in this table: '/' gives '?' and '?' gives '/'.
-				hs_lt.Add('/',		'?');//0x2F
+				hs_lt.Add('/',		'/');//0x2F
 				hs_lt.Add('0','\u0030');//0x30
 				// The unshifted digits 1 to 8 give the lower-case Lithuanian letters. Only '0' and
 				// '9' keep their digits. For example, the US text "26" becomes "čš", because '2'
@@ -85,7 +84,7 @@ namespace ValriVik.SDKCommon.Common{
 				// letter sit on the same key.
 				hs_lt.Add('=',		'ž');//0x3D
 				hs_lt.Add('>',		'>');//0x3E
-				hs_lt.Add('?',		'/');//0x3F
+				hs_lt.Add('?',		'?');//0x3F
 				hs_lt.Add('@',		'Č');//0x40
 				// All Latin letters A–Z and a–z map to themselves in the Lithuanian table. Only
 				// the punctuation and digit keys carry the national letters.
@@ -307,9 +306,8 @@ namespace ValriVik.SDKCommon.Common{
 				hs_lv.Add(',','\u002C');//0x2C	,
 				hs_lv.Add('-','\u002D');//0x2D -
 				hs_lv.Add('.',		'.');//0x2E
-				// '/' gives 'Ļ' and '?' gives 'ļ'. In this table, upper case sits on the unshifted
-				// key.
-				hs_lv.Add('/',		'Ļ');//0x2F
+				// '/' gives 'ļ' and '?' gives 'Ļ'.
+				hs_lv.Add('/',		'ļ');//0x2F
 				hs_lv.Add('0','\u0030');//0x30
 				hs_lv.Add('1',		'1');//0x31
 				hs_lv.Add('2',		'2');//0x32
@@ -327,7 +325,7 @@ namespace ValriVik.SDKCommon.Common{
 				hs_lv.Add('<',		';');//0x3C
 				hs_lv.Add('=',		'=');//0x3D
 				hs_lv.Add('>',		':');//0x3E
-				hs_lv.Add('?',		'ļ');//0x3F
+				hs_lv.Add('?',		'Ļ');//0x3F
 				hs_lv.Add('@',		'«');//0x40
 				hs_lv.Add('A',		'A');//0x41
 				hs_lv.Add('B',		'B');//0x42
@@ -398,7 +396,7 @@ namespace ValriVik.SDKCommon.Common{
 				hs_lv.Add('{',		'ņ');//0x7B	
 				hs_lv.Add('|',		'ķ');  //0x7C
 				hs_lv.Add('}',		'ī');//0x7D	
-				// '~' gives '?'. '?' itself is taken by 'ļ' above.
+				// '~' gives '?'. '?' itself is taken by 'Ļ' above.
 				hs_lv.Add('~',		'?');//0x7E
 				// The Latin-1 symbols keep their values, as in the Lithuanian table.
 				hs_lv.Add('\u00A0', '\u00A0');//0xA0 = 0xA0
@@ -552,9 +550,8 @@ namespace ValriVik.SDKCommon.Common{
 				// keys was pressed.
 				hs_et.Add('-',		'+');//0x2D -
 				hs_et.Add('.',		'.');//0x2E
-				// '/' gives 'Ä', '?' gives 'ä', ':' gives 'Ö' and ';' gives 'ö'. As in the Latvian
-				// table, upper case sits on some unshifted keys.
-				hs_et.Add('/',		'Ä');//0x2F
+				// '/' gives 'ä', '?' gives 'Ä', ':' gives 'Ö' and ';' gives 'ö'.
+				hs_et.Add('/',		'ä');//0x2F
 				hs_et.Add('0','\u0030');//0x30
 				hs_et.Add('1',		'1');//0x31
 				hs_et.Add('2',		'2');//0x32
@@ -570,7 +567,7 @@ namespace ValriVik.SDKCommon.Common{
 				hs_et.Add('<',		';');//0x3C
 				hs_et.Add('=',		'=');//0x3D
 				hs_et.Add('>',		':');//0x3E
-				hs_et.Add('?',		'ä');//0x3F
+				hs_et.Add('?',		'Ä');//0x3F
 				// '@' gives a double quote, and '"' below it also stays a double quote. Two keys
 				// therefore produce the same output.
 				hs_et.Add('@',		'\u0022');//0x40 "

@@ -23,7 +23,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)44, (Char)44);
             hs.Add((Char)45, (Char)45);
             hs.Add((Char)46, (Char)46);
-            hs.Add((Char)47, (Char)63);
+            hs.Add((Char)47, (Char)47);
             hs.Add((Char)48, (Char)273);
             hs.Add((Char)49, (Char)259);
             hs.Add((Char)50, (Char)226);
@@ -39,7 +39,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)60, (Char)60);
             hs.Add((Char)61, (Char)8363);
             hs.Add((Char)62, (Char)62);
-            hs.Add((Char)63, (Char)47);
+            hs.Add((Char)63, (Char)63);
             hs.Add((Char)64, (Char)194);
             hs.Add((Char)65, (Char)65);
             hs.Add((Char)66, (Char)66);
@@ -221,7 +221,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)44, (Char)1608);
             hs.Add((Char)45, (Char)45);
             hs.Add((Char)46, (Char)46);
-            hs.Add((Char)47, (Char)1567);
+            hs.Add((Char)47, (Char)47);
             hs.Add((Char)48, (Char)48);
             hs.Add((Char)49, (Char)49);
             hs.Add((Char)50, (Char)50);
@@ -237,7 +237,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)60, (Char)60);
             hs.Add((Char)61, (Char)61);
             hs.Add((Char)62, (Char)62);
-            hs.Add((Char)63, (Char)47);
+            hs.Add((Char)63, (Char)1567);
             hs.Add((Char)64, (Char)64);
             hs.Add((Char)65, (Char)1588);
             hs.Add((Char)66, (Char)1584);
@@ -419,7 +419,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)44, (Char)1073);
             hs.Add((Char)45, (Char)1171);
             hs.Add((Char)46, (Char)1102);
-            hs.Add((Char)47, (Char)44);
+            hs.Add((Char)47, (Char)46);
             hs.Add((Char)48, (Char)48);
             hs.Add((Char)49, (Char)49);
             hs.Add((Char)50, (Char)50);
@@ -435,7 +435,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((Char)60, (Char)1041);
             hs.Add((Char)61, (Char)1263);
             hs.Add((Char)62, (Char)1070);
-            hs.Add((Char)63, (Char)46);
+            hs.Add((Char)63, (Char)44);
             hs.Add((Char)64, (Char)34);
             hs.Add((Char)65, (Char)1060);
             hs.Add((Char)66, (Char)1048);

@@ -41,7 +41,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', 'Ç');
+            hs.Add('/', 'ç');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -57,7 +57,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', ';');
             hs.Add('=', '+');
             hs.Add('>', ':');
-            hs.Add('?', 'ç');
+            hs.Add('?', 'Ç');
             hs.Add('@', '"');
             hs.Add('A', 'A');
             hs.Add('B', 'B');
@@ -455,7 +455,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', 'շ');
             hs.Add('-', 'ծ');
             hs.Add('.', 'ղ');
-            hs.Add('/', 'Ժ');
+            hs.Add('/', 'ժ');
             hs.Add('0', 'օ');
             hs.Add('1', ':');
             hs.Add('2', 'ձ');
@@ -471,7 +471,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', 'Շ');
             hs.Add('=', 'թ');
             hs.Add('>', 'Ղ');
-            hs.Add('?', 'ժ');
+            hs.Add('?', 'Ժ');
             hs.Add('@', 'Ձ');
             hs.Add('A', 'Ա');
             hs.Add('B', 'Բ');

@@ -46,9 +46,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            // '/' and '?' swap values with each other (see the '?' entry below), so converting
-            // "a/b" gives "a?b" and converting that again gives "a/b".
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -64,9 +62,9 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            // The value here, '/', is also the fallback that the accented-letter block below uses,
-            // so typing '?' and typing any of those letters give the same output.
-            hs.Add('?', '/');
+            // The value of '/' above is also the fallback that the accented-letter block below uses,
+            // so typing '/' and typing any of those letters give the same output.
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');
@@ -270,9 +268,8 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            // Digits and most arithmetic punctuation stay as they are; only '/' and '?' swap,
-            // exactly as in GetLang_hs1074.
-            hs.Add('/', '?');
+            // Digits and most arithmetic punctuation stay as they are, exactly as in GetLang_hs1074.
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -290,7 +287,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', ';');
             hs.Add('=', '=');
             hs.Add('>', ':');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '„');
             // Uppercase Latin letters give uppercase Cyrillic in the order the code lists; most
             // share the sound of the key letter, but 'Q', 'W', 'X' and 'Y' give letters with no
@@ -374,7 +371,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add((char)0x00A7, (char)0x00A7);
             hs.Add((char)0x00A8, (char)0x00A8);
             hs.Add((char)0x00A9, (char)0x00A9);
-            // 0x00AA and 0x00BA map to the '/' fallback, the same value the '?' entry gives.
+            // 0x00AA and 0x00BA map to the '/' fallback, the same value the '/' entry gives.
             hs.Add((char)0x00AA, '/');
             hs.Add((char)0x00AB, (char)0x00AB);
             hs.Add((char)0x00AC, (char)0x00AC);
@@ -502,7 +499,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            // '/' gives an apostrophe here, not '?' as in the other two tables.
+            // '/' gives an apostrophe here, not '/' as in the other two tables.
             hs.Add('/', '\'');
             hs.Add('0', '0');
             hs.Add('1', '1');

@@ -230,7 +230,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -246,7 +246,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');
@@ -430,7 +430,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -446,7 +446,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');

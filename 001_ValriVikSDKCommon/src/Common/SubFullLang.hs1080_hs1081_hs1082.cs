@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
             Lang_hs1082.Add(((char)(44)), ((char)(44)));
             Lang_hs1082.Add(((char)(45)), ((char)(45)));
             Lang_hs1082.Add(((char)(46)), ((char)(46)));
-            Lang_hs1082.Add(((char)(47)), ((char)(63)));
+            Lang_hs1082.Add(((char)(47)), ((char)(47)));
             Lang_hs1082.Add(((char)(48)), ((char)(48)));
             Lang_hs1082.Add(((char)(49)), ((char)(49)));
             Lang_hs1082.Add(((char)(50)), ((char)(50)));
@@ -37,7 +37,7 @@ namespace ValriVik.SDKCommon.Common
             Lang_hs1082.Add(((char)(60)), ((char)(60)));
             Lang_hs1082.Add(((char)(61)), ((char)(61)));
             Lang_hs1082.Add(((char)(62)), ((char)(62)));
-            Lang_hs1082.Add(((char)(63)), ((char)(47)));
+            Lang_hs1082.Add(((char)(63)), ((char)(63)));
             Lang_hs1082.Add(((char)(64)), ((char)(64)));
             Lang_hs1082.Add(((char)(65)), ((char)(65)));
             Lang_hs1082.Add(((char)(66)), ((char)(66)));

@@ -220,7 +220,7 @@ namespace ValriVik.SDKCommon.Common
             hsLang1086.Add(',', ',');
             hsLang1086.Add('-', '-');
             hsLang1086.Add('.', '.');
-            hsLang1086.Add('/', '?');
+            hsLang1086.Add('/', '/');
             hsLang1086.Add('0', '0');
             hsLang1086.Add('1', '1');
             hsLang1086.Add('2', '2');
@@ -236,7 +236,7 @@ namespace ValriVik.SDKCommon.Common
             hsLang1086.Add('<', '<');
             hsLang1086.Add('=', '=');
             hsLang1086.Add('>', '>');
-            hsLang1086.Add('?', '/');
+            hsLang1086.Add('?', '?');
             hsLang1086.Add('@', '@');
             hsLang1086.Add('A', 'A');
             hsLang1086.Add('B', 'B');

@@ -24,7 +24,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -40,7 +40,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');
@@ -224,7 +224,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -240,7 +240,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '@');
             hs.Add('A', 'A');
             hs.Add('B', 'B');

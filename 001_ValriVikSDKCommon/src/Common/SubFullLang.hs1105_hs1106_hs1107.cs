@@ -221,7 +221,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            hs.Add('/', '?');
+            hs.Add('/', '/');
             hs.Add('0', '0');
             hs.Add('1', '1');
             hs.Add('2', '2');
@@ -237,7 +237,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', '<');
             hs.Add('=', '=');
             hs.Add('>', '>');
-            hs.Add('?', '/');
+            hs.Add('?', '?');
             hs.Add('@', '"');
             hs.Add('A', 'A');
             hs.Add('B', 'B');

@@ -236,7 +236,7 @@ namespace ValriVik.SDKCommon.Common
          hsLang.Add(',', ',');
          hsLang.Add('-', '-');
          hsLang.Add('.', '.');
-         hsLang.Add('/', (char)199);
+         hsLang.Add('/', (char)231);
          hsLang.Add('0', '0');
          hsLang.Add('1', '1');
          hsLang.Add('2', '2');
@@ -252,7 +252,7 @@ namespace ValriVik.SDKCommon.Common
          hsLang.Add('<', ';');
          hsLang.Add('=', '+');
          hsLang.Add('>', ':');
-         hsLang.Add('?', (char)231);
+         hsLang.Add('?', (char)199);
          hsLang.Add('@', (char)34);
          hsLang.Add('A', 'A');
          hsLang.Add('B', 'B');

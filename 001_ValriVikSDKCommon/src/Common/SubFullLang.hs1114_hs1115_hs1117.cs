@@ -31,7 +31,7 @@ namespace ValriVik.SDKCommon.Common
             hs1114.Add((Char)44, (Char)1816);
             hs1114.Add((Char)45, (Char)45);
             hs1114.Add((Char)46, (Char)1817);
-            hs1114.Add((Char)47, (Char)1567);
+            hs1114.Add((Char)47, (Char)1799);
             hs1114.Add((Char)48, (Char)48);
             hs1114.Add((Char)49, (Char)49);
             hs1114.Add((Char)50, (Char)50);
@@ -47,7 +47,7 @@ namespace ValriVik.SDKCommon.Common
             hs1114.Add((Char)60, (Char)1548);
             hs1114.Add((Char)61, (Char)61);
             hs1114.Add((Char)62, (Char)1563);
-            hs1114.Add((Char)63, (Char)1799);
+            hs1114.Add((Char)63, (Char)1567);
             hs1114.Add((Char)64, (Char)778);
             hs1114.Add((Char)65, (Char)1835);
             hs1114.Add((Char)66, (Char)1831);
@@ -231,7 +231,7 @@ namespace ValriVik.SDKCommon.Common
             hs1115.Add((Char)44, (Char)3517);
             hs1115.Add((Char)45, (Char)45);
             hs1115.Add((Char)46, (Char)3484);
-            hs1115.Add((Char)47, (Char)63);
+            hs1115.Add((Char)47, (Char)47);
             hs1115.Add((Char)48, (Char)48);
             hs1115.Add((Char)49, (Char)49);
             hs1115.Add((Char)50, (Char)50);
@@ -247,7 +247,7 @@ namespace ValriVik.SDKCommon.Common
             hs1115.Add((Char)60, (Char)3525);
             hs1115.Add((Char)61, (Char)61);
             hs1115.Add((Char)62, (Char)3485);
-            hs1115.Add((Char)63, (Char)47);
+            hs1115.Add((Char)63, (Char)63);
             hs1115.Add((Char)64, (Char)64);
             hs1115.Add((Char)65, (Char)3530);
             hs1115.Add((Char)66, (Char)3465);
@@ -431,7 +431,7 @@ namespace ValriVik.SDKCommon.Common
             hs1117.Add((Char)44, (Char)44);
             hs1117.Add((Char)45, (Char)45);
             hs1117.Add((Char)46, (Char)46);
-            hs1117.Add((Char)47, (Char)63);
+            hs1117.Add((Char)47, (Char)47);
             hs1117.Add((Char)48, (Char)48);
             hs1117.Add((Char)49, (Char)49);
             hs1117.Add((Char)50, (Char)50);
@@ -447,7 +447,7 @@ namespace ValriVik.SDKCommon.Common
             hs1117.Add((Char)60, (Char)60);
             hs1117.Add((Char)61, (Char)61);
             hs1117.Add((Char)62, (Char)62);
-            hs1117.Add((Char)63, (Char)47);
+            hs1117.Add((Char)63, (Char)63);
             hs1117.Add((Char)64, (Char)50);
             hs1117.Add((Char)65, (Char)65);
             hs1117.Add((Char)66, (Char)66);

@@ -218,7 +218,7 @@ namespace ValriVik.SDKCommon.Common
             serailizables.Add(',', ',');
             serailizables.Add('-', '-');
             serailizables.Add('.', '.');
-            serailizables.Add('/', '?');
+            serailizables.Add('/', '/');
             serailizables.Add('0', '0');
             serailizables.Add('1', '1');
             serailizables.Add('2', '2');
@@ -234,7 +234,7 @@ namespace ValriVik.SDKCommon.Common
             serailizables.Add('<', '<');
             serailizables.Add('=', '=');
             serailizables.Add('>', '>');
-            serailizables.Add('?', '/');
+            serailizables.Add('?', '?');
             serailizables.Add('@', '@');
             serailizables.Add('A', 'A');
             serailizables.Add('B', 'B');
@@ -415,7 +415,7 @@ namespace ValriVik.SDKCommon.Common
             serailizables.Add(',', 'و');
             serailizables.Add('-', '-');
             serailizables.Add('.', 'ږ');
-            serailizables.Add('/', '؟');
+            serailizables.Add('/', '/');
             serailizables.Add('0', '۰');
             serailizables.Add('1', '۱');
             serailizables.Add('2', '۲');
@@ -431,7 +431,7 @@ namespace ValriVik.SDKCommon.Common
             serailizables.Add('<', '،');
             serailizables.Add('=', '=');
             serailizables.Add('>', '.');
-            serailizables.Add('?', '/');
+            serailizables.Add('?', '؟');
             serailizables.Add('@', '٬');
             serailizables.Add('A', 'ش');
             serailizables.Add('B', 'ذ');

@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
             _hs.Add((char)',', (char)',');
             _hs.Add((char)'-', (char)'-');
             _hs.Add((char)'.', (char)'.');
-            _hs.Add((char)'/', (char)'?');
+            _hs.Add((char)'/', (char)'/');
             _hs.Add((char)'0', (char)'0');
             _hs.Add((char)'1', (char)'1');
             _hs.Add((char)'2', (char)'2');
@@ -37,7 +37,7 @@ namespace ValriVik.SDKCommon.Common
             _hs.Add((char)'<', (char)'<');
             _hs.Add((char)'=', (char)'=');
             _hs.Add((char)'>', (char)'>');
-            _hs.Add((char)'?', (char)'/');
+            _hs.Add((char)'?', (char)'?');
             _hs.Add((char)'@', (char)'@');
             _hs.Add((char)'A', (char)'A');
             _hs.Add((char)'B', (char)'B');
@@ -218,7 +218,7 @@ namespace ValriVik.SDKCommon.Common
             _hs.Add((char)',', (char)'،');
             _hs.Add((char)'-', (char)'-');
             _hs.Add((char)'.', (char)'.');
-            _hs.Add((char)'/', (char)'؟');
+            _hs.Add((char)'/', (char)'/');
             _hs.Add((char)'0', (char)'0');
             _hs.Add((char)'1', (char)'1');
             _hs.Add((char)'2', (char)'2');
@@ -234,7 +234,7 @@ namespace ValriVik.SDKCommon.Common
             _hs.Add((char)'<', (char)'>');
             _hs.Add((char)'=', (char)'=');
             _hs.Add((char)'>', (char)'<');
-            _hs.Add((char)'?', (char)'/');
+            _hs.Add((char)'?', (char)'؟');
             _hs.Add((char)'@', (char)'@');
             _hs.Add((char)'A', (char)'ަ');
             _hs.Add((char)'B', (char)'ބ');

@@ -418,7 +418,7 @@ namespace ValriVik.SDKCommon.Common
             LangHs.Add(',', ',');
             LangHs.Add('-', '-');
             LangHs.Add('.', '.');
-            LangHs.Add('/', '?');
+            LangHs.Add('/', '/');
             LangHs.Add('0', '0');
             LangHs.Add('1', '1');
             LangHs.Add('2', '2');
@@ -434,7 +434,7 @@ namespace ValriVik.SDKCommon.Common
             LangHs.Add('<', '<');
             LangHs.Add('=', '=');
             LangHs.Add('>', '>');
-            LangHs.Add('?', '/');
+            LangHs.Add('?', '?');
             LangHs.Add('@', '@');
             LangHs.Add('A', 'A');
             LangHs.Add('B', 'B');

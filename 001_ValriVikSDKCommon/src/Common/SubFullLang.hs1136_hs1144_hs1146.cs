@@ -227,7 +227,7 @@ namespace ValriVik.SDKCommon.Common
             k.Add(',', ',');
             k.Add('-', '-');
             k.Add('.', '.');
-            k.Add('/', '?');
+            k.Add('/', '/');
             k.Add('0', '0');
             k.Add('1', '1');
             k.Add('2', '2');
@@ -243,7 +243,7 @@ namespace ValriVik.SDKCommon.Common
             k.Add('<', '<');
             k.Add('=', '=');
             k.Add('>', '>');
-            k.Add('?', '/');
+            k.Add('?', '?');
             k.Add('@', '@');
             k.Add('A', 'A');
             k.Add('B', 'B');

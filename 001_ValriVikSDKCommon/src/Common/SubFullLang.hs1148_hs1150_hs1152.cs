@@ -23,7 +23,7 @@ namespace ValriVik.SDKCommon.Common
             hsCh.Add(',', ',');
             hsCh.Add('-', '-');
             hsCh.Add('.', '.');
-            hsCh.Add('/', '?');
+            hsCh.Add('/', '/');
             hsCh.Add('0', '0');
             hsCh.Add('1', '1');
             hsCh.Add('2', '2');
@@ -39,7 +39,7 @@ namespace ValriVik.SDKCommon.Common
             hsCh.Add('<', '<');
             hsCh.Add('=', '=');
             hsCh.Add('>', '>');
-            hsCh.Add('?', '/');
+            hsCh.Add('?', '?');
             hsCh.Add('@', '@');
             hsCh.Add('A', 'A');
             hsCh.Add('B', 'B');
@@ -422,7 +422,7 @@ namespace ValriVik.SDKCommon.Common
             hsCh.Add(',', ',');
             hsCh.Add('-', '-');
             hsCh.Add('.', '.');
-            hsCh.Add('/', '?');
+            hsCh.Add('/', '/');
             hsCh.Add('0', '0');
             hsCh.Add('1', '1');
             hsCh.Add('2', '2');
@@ -438,7 +438,7 @@ namespace ValriVik.SDKCommon.Common
             hsCh.Add('<', '<');
             hsCh.Add('=', '=');
             hsCh.Add('>', '>');
-            hsCh.Add('?', '/');
+            hsCh.Add('?', '?');
             hsCh.Add('@', '@');
             hsCh.Add('A', 'A');
             hsCh.Add('B', 'B');

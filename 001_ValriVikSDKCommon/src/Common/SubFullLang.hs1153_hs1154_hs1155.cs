@@ -18,9 +18,9 @@ namespace ValriVik.SDKCommon.Common
     {
 		/// <summary>
 		/// Builds the table tagged 1153, which leaves nearly every character unchanged. The only
-		/// ASCII changes are the swap of '/' and '?' and the folding of '{', '|', '}' onto '[',
+		/// ASCII changes are the folding of '{', '|', '}' onto '[',
 		/// '\\', ']'. Every Latin-1 letter from À to ÿ, plus ª and º, becomes '/'. Example: the
-		/// text "a?b" looks up 'a', '?' and 'b' and yields "a/b".
+		/// text "a{b" looks up 'a', '{' and 'b' and yields "a[b".
 		/// </summary>
 		public virtual HashtableSerailizable GetLang_hs1153()
 		{
@@ -48,9 +48,7 @@ namespace ValriVik.SDKCommon.Common
 			hs.Add((Char)',', (Char)',');
 			hs.Add((Char)'-', (Char)'-');
 			hs.Add((Char)'.', (Char)'.');
-			// '/' and '?' map to each other (see the '?' entry below), so a second pass over these
-			// two characters restores the original.
-			hs.Add((Char)'/', (Char)'?');
+			hs.Add((Char)'/', (Char)'/');
 			hs.Add((Char)'0', (Char)'0');
 			hs.Add((Char)'1', (Char)'1');
 			hs.Add((Char)'2', (Char)'2');
@@ -66,7 +64,7 @@ namespace ValriVik.SDKCommon.Common
 			hs.Add((Char)'<', (Char)'<');
 			hs.Add((Char)'=', (Char)'=');
 			hs.Add((Char)'>', (Char)'>');
-			hs.Add((Char)'?', (Char)'/');
+			hs.Add((Char)'?', (Char)'?');
 			hs.Add((Char)'@', (Char)'@');
 			hs.Add((Char)'A', (Char)'A');
 			hs.Add((Char)'B', (Char)'B');

@@ -157,12 +157,12 @@ namespace ValriVik.SDKCommon.Common
             hs1159.Add('&', '&'); hs1159.Add((char)39, (char)39); hs1159.Add((char)40, (char)40);
             hs1159.Add((char)41, (char)41); hs1159.Add((char)42, (char)42); hs1159.Add((char)43, (char)43);
             hs1159.Add((char)44, (char)44); hs1159.Add((char)45, (char)45); hs1159.Add((char)46, (char)46);
-            hs1159.Add((char)47, (char)63); hs1159.Add((char)48, (char)48); hs1159.Add((char)49, (char)49);
+            hs1159.Add((char)47, (char)47); hs1159.Add((char)48, (char)48); hs1159.Add((char)49, (char)49);
             hs1159.Add((char)50, (char)50); hs1159.Add((char)51, (char)51); hs1159.Add((char)52, (char)52);
             hs1159.Add((char)53, (char)53); hs1159.Add((char)54, (char)54); hs1159.Add((char)55, (char)55);
             hs1159.Add((char)56, (char)56); hs1159.Add((char)57, (char)57); hs1159.Add((char)58, (char)58);
             hs1159.Add((char)59, (char)59); hs1159.Add((char)60, (char)60); hs1159.Add((char)61, (char)61);
-            hs1159.Add((char)62, (char)62); hs1159.Add((char)63, (char)47); hs1159.Add((char)64, (char)64);
+            hs1159.Add((char)62, (char)62); hs1159.Add((char)63, (char)63); hs1159.Add((char)64, (char)64);
             hs1159.Add((char)65, (char)65); hs1159.Add((char)66, (char)66); hs1159.Add((char)67, (char)67);
             hs1159.Add((char)68, (char)68); hs1159.Add((char)69, (char)69); hs1159.Add((char)70, (char)70);
             hs1159.Add((char)71, (char)71); hs1159.Add((char)72, (char)72); hs1159.Add((char)73, (char)73);

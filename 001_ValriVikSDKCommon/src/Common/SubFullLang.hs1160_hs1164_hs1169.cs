@@ -82,7 +82,7 @@ namespace ValriVik.SDKCommon.Common
             table.Add(',', 'و');
             table.Add('-', '-');
             table.Add('.', 'ږ');
-            table.Add('/', '؟');
+            table.Add('/', '/');
             string digits = "۰۱۲۳۴۵۶۷۸۹";
             for (int i = 0; i < 10; i++)
                 table.Add((char)('0' + i), digits[i]);
@@ -91,7 +91,7 @@ namespace ValriVik.SDKCommon.Common
             table.Add('<', '،');
             table.Add('=', '=');
             table.Add('>', '.');
-            table.Add('?', '/');
+            table.Add('?', '؟');
             table.Add('@', '٬');
             string letters = "شذزیثبلاهتنمړدخحضقسفعرصطغظ";
             for (int i = 0; i < 26; i++)
@@ -137,7 +137,7 @@ namespace ValriVik.SDKCommon.Common
             table.Add(',', ',');
             table.Add('-', '-');
             table.Add('.', '.');
-            table.Add('/', '?');
+            table.Add('/', '/');
             for (char c = '0'; c <= '9'; c++)
                 table.Add(c, c);
             table.Add(':', ':');
@@ -145,7 +145,7 @@ namespace ValriVik.SDKCommon.Common
             table.Add('<', '<');
             table.Add('=', '=');
             table.Add('>', '>');
-            table.Add('?', '/');
+            table.Add('?', '?');
             table.Add('@', '"');
             for (char c = 'A'; c <= 'Z'; c++)
                 table.Add(c, c);

@@ -225,7 +225,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add((char)44, (char)44); //,
             ht.Add((char)45, (char)45); //-
             ht.Add((char)46, (char)46); //.
-            ht.Add((char)47, (char)63); ///
+            ht.Add((char)47, (char)47); ///
             ht.Add((char)48, (char)48); //0
             ht.Add((char)49, (char)49); //1
             ht.Add((char)50, (char)50); //2
@@ -241,7 +241,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add((char)60, (char)60); //<
             ht.Add((char)61, (char)61); //=
             ht.Add((char)62, (char)62); //>
-            ht.Add((char)63, (char)47); //?
+            ht.Add((char)63, (char)63); //?
             ht.Add((char)64, (char)64); //@
             ht.Add((char)65, (char)65); //A
             ht.Add((char)66, (char)66); //B
@@ -425,7 +425,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add((char)44, (char)1608); //,
             ht.Add((char)45, (char)45); //-
             ht.Add((char)46, (char)1586); //.
-            ht.Add((char)47, (char)1567); ///
+            ht.Add((char)47, (char)1592); ///
             ht.Add((char)48, (char)48); //0
             ht.Add((char)49, (char)49); //1
             ht.Add((char)50, (char)50); //2
@@ -441,7 +441,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add((char)60, (char)44); //<
             ht.Add((char)61, (char)61); //=
             ht.Add((char)62, (char)46); //>
-            ht.Add((char)63, (char)1592); //?
+            ht.Add((char)63, (char)1567); //?
             ht.Add((char)64, (char)64); //@
             ht.Add((char)65, (char)1588); //A
             ht.Add((char)66, (char)1604); //B

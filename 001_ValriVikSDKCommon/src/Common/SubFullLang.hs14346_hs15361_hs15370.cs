@@ -219,7 +219,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('\u002C', '\u0648');
             hs.Add('\u002D', '\u002D');
             hs.Add('\u002E', '\u0632');
-            hs.Add('\u002F', '\u061F');
+            hs.Add('\u002F', '\u0638');
             hs.Add('\u0030', '\u0030');
             hs.Add('\u0031', '\u0031');
             hs.Add('\u0032', '\u0032');
@@ -235,7 +235,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('\u003C', '\u002C');
             hs.Add('\u003D', '\u003D');
             hs.Add('\u003E', '\u002E');
-            hs.Add('\u003F', '\u0638');
+            hs.Add('\u003F', '\u061F');
             hs.Add('\u0040', '\u0040');
             hs.Add('\u0041', '\u0634');
             hs.Add('\u0042', '\u0644');

@@ -425,7 +425,7 @@ namespace ValriVik.SDKCommon.Common
           List.Add(',', 'و');
           List.Add('-', '-');
           List.Add('.', 'ز');
-          List.Add('/', '؟');
+          List.Add('/', 'ظ');
           List.Add('0', '0');
           List.Add('1', '1');
           List.Add('2', '2');
@@ -441,7 +441,7 @@ namespace ValriVik.SDKCommon.Common
           List.Add('<', ',');
           List.Add('=', '=');
           List.Add('>', '.');
-          List.Add('?', 'ظ');
+          List.Add('?', '؟');
           List.Add('@', '@');
           List.Add('A', 'ش');
           List.Add('B', 'ل');

@@ -24,7 +24,7 @@ namespace ValriVik.SDKCommon.Common
             unicode2kbd.Add(',', ',');
             unicode2kbd.Add('-', '-');
             unicode2kbd.Add('.', '.');
-            unicode2kbd.Add('/', '?');
+            unicode2kbd.Add('/', '/');
             unicode2kbd.Add('0', '0');
             unicode2kbd.Add('1', '1');
             unicode2kbd.Add('2', '2');
@@ -40,7 +40,7 @@ namespace ValriVik.SDKCommon.Common
             unicode2kbd.Add('<', '<');
             unicode2kbd.Add('=', '=');
             unicode2kbd.Add('>', '>');
-            unicode2kbd.Add('?', '/');
+            unicode2kbd.Add('?', '?');
             unicode2kbd.Add('@', '@');
             unicode2kbd.Add('A', 'A');
             unicode2kbd.Add('B', 'B');
@@ -420,7 +420,7 @@ namespace ValriVik.SDKCommon.Common
             unicode2kbd.Add(',', ',');
             unicode2kbd.Add('-', '-');
             unicode2kbd.Add('.', '.');
-            unicode2kbd.Add('/', '?');
+            unicode2kbd.Add('/', '/');
             unicode2kbd.Add('0', '0');
             unicode2kbd.Add('1', '1');
             unicode2kbd.Add('2', '2');
@@ -436,7 +436,7 @@ namespace ValriVik.SDKCommon.Common
             unicode2kbd.Add('<', '<');
             unicode2kbd.Add('=', '=');
             unicode2kbd.Add('>', '>');
-            unicode2kbd.Add('?', '/');
+            unicode2kbd.Add('?', '?');
             unicode2kbd.Add('@', '"');
             unicode2kbd.Add('A', 'A');
             unicode2kbd.Add('B', 'B');

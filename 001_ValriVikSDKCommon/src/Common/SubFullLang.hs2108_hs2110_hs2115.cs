@@ -23,7 +23,7 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add(',', ',');
             hsa.Add('-', '-');
             hsa.Add('.', '.');
-            hsa.Add('/', '?');
+            hsa.Add('/', '/');
             hsa.Add('0', '0');
             hsa.Add('1', '1');
             hsa.Add('2', '2');
@@ -39,7 +39,7 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add('<', '<');
             hsa.Add('=', '=');
             hsa.Add('>', '>');
-            hsa.Add('?', '/');
+            hsa.Add('?', '?');
             hsa.Add('@', '"');
 
             hsa.Add('A', 'A');
@@ -234,7 +234,7 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add(',', ',');
             hsa.Add('-', '-');
             hsa.Add('.', '.');
-            hsa.Add('/', '?');
+            hsa.Add('/', '/');
             hsa.Add('0', '0');
             hsa.Add('1', '1');
             hsa.Add('2', '2');
@@ -250,7 +250,7 @@ namespace ValriVik.SDKCommon.Common
             hsa.Add('<', '<');
             hsa.Add('=', '=');
             hsa.Add('>', '>');
-            hsa.Add('?', '/');
+            hsa.Add('?', '?');
             hsa.Add('@', '@');
 
             hsa.Add('A', 'A');

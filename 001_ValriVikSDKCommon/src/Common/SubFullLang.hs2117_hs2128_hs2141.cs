@@ -420,7 +420,7 @@ namespace ValriVik.SDKCommon.Common
             subFullLang.Add((Char)',', (Char)',');
             subFullLang.Add((Char)'-', (Char)'-');
             subFullLang.Add((Char)'.', (Char)'.');
-            subFullLang.Add((Char)'/', (Char)'?');
+            subFullLang.Add((Char)'/', (Char)'/');
             subFullLang.Add((Char)'0', (Char)'0');
             subFullLang.Add((Char)'1', (Char)'1');
             subFullLang.Add((Char)'2', (Char)'2');
@@ -436,7 +436,7 @@ namespace ValriVik.SDKCommon.Common
             subFullLang.Add((Char)'<', (Char)'<');
             subFullLang.Add((Char)'=', (Char)'=');
             subFullLang.Add((Char)'>', (Char)'>');
-            subFullLang.Add((Char)'?', (Char)'/');
+            subFullLang.Add((Char)'?', (Char)'?');
             subFullLang.Add((Char)'@', (Char)'2');
             subFullLang.Add((Char)'A', (Char)'A');
             subFullLang.Add((Char)'B', (Char)'B');

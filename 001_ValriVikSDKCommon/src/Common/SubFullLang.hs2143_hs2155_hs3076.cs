@@ -420,7 +420,7 @@ namespace ValriVik.SDKCommon.Common
             tempHt.Add((Char)(44),(Char)',');
             tempHt.Add((Char)(45),(Char)'-');
             tempHt.Add((Char)(46),(Char)'.');
-            tempHt.Add((Char)(47),(Char)'?');
+            tempHt.Add((Char)(47),(Char)'/');
             tempHt.Add((Char)(48),(Char)'0');
             tempHt.Add((Char)(49),(Char)'1');
             tempHt.Add((Char)(50),(Char)'2');
@@ -436,7 +436,7 @@ namespace ValriVik.SDKCommon.Common
             tempHt.Add((Char)(60),(Char)'<');
             tempHt.Add((Char)(61),(Char)'=');
             tempHt.Add((Char)(62),(Char)'>');
-            tempHt.Add((Char)(63),(Char)'/');
+            tempHt.Add((Char)(63),(Char)'?');
             tempHt.Add((Char)(64),(Char)'@');
             tempHt.Add((Char)(65),(Char)'A');
             tempHt.Add((Char)(66),(Char)'B');

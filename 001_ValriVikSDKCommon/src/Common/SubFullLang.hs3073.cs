@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add(',', 'و');
             ht.Add('-', '-');
             ht.Add('.', 'ز');
-            ht.Add('/', '؟');
+            ht.Add('/', 'ظ');
             ht.Add('0', '0');
             ht.Add('1', '1');
             ht.Add('2', '2');
@@ -37,7 +37,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add('<', ',');
             ht.Add('=', '=');
             ht.Add('>', '.');
-            ht.Add('?', 'ظ');
+            ht.Add('?', '؟');
             ht.Add('@', '@');
             ht.Add('A', 'ش');
             ht.Add('B', 'ل');

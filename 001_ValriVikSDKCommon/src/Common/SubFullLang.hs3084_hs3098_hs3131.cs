@@ -23,7 +23,7 @@ namespace ValriVik.SDKCommon.Common
             hsNew.Add(',', ',');
             hsNew.Add('-', '-');
             hsNew.Add('.', '.');
-            hsNew.Add('/', 'É');
+            hsNew.Add('/', 'é');
 
             hsNew.Add('0', '0');
             hsNew.Add('1', '1');
@@ -40,7 +40,7 @@ namespace ValriVik.SDKCommon.Common
             hsNew.Add('<', '\'');
             hsNew.Add('=', '=');
             hsNew.Add('>', '.');
-            hsNew.Add('?', 'é');
+            hsNew.Add('?', 'É');
 
             hsNew.Add('@', '\"');
             hsNew.Add('A', 'Q');

@@ -219,7 +219,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add(',', 'و');
             ht.Add('-', '-');
             ht.Add('.', 'ز');
-            ht.Add('/', '؟');
+            ht.Add('/', 'ظ');
             ht.Add('0', '0');
             ht.Add('1', '1');
             ht.Add('2', '2');
@@ -235,7 +235,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add('<', ',');
             ht.Add('=', '=');
             ht.Add('>', '.');
-            ht.Add('?', 'ظ');
+            ht.Add('?', '؟');
             ht.Add('@', '@');
             ht.Add('A', 'ش');
             ht.Add('B', 'ل');
@@ -418,7 +418,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add(',', ',');
             ht.Add('-', '-');
             ht.Add('.', '.');
-            ht.Add('/', '?');
+            ht.Add('/', '/');
             ht.Add('0', '0');
             ht.Add('1', '1');
             ht.Add('2', '2');
@@ -434,7 +434,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add('<', '<');
             ht.Add('=', '=');
             ht.Add('>', '>');
-            ht.Add('?', '/');
+            ht.Add('?', '?');
             ht.Add('@', '@');
             ht.Add('A', 'A');
             ht.Add('B', 'B');

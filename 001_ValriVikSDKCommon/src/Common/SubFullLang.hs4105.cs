@@ -21,7 +21,7 @@ namespace ValriVik.SDKCommon.Common
  hs.Add(',',',');
  hs.Add('-','-');
  hs.Add('.','.');
- hs.Add('/','É');
+ hs.Add('/','é');
  hs.Add('0','0');
  hs.Add('1','1');
  hs.Add('2','2');
@@ -37,7 +37,7 @@ namespace ValriVik.SDKCommon.Common
  hs.Add('<','\'');
  hs.Add('=','=');
  hs.Add('>','.');
- hs.Add('?','é');
+ hs.Add('?','É');
  hs.Add('@','"');
  hs.Add('A','A');
  hs.Add('B','B');

@@ -276,7 +276,7 @@ namespace ValriVik.SDKCommon.Common
             hs5121.Add((char)37, '5');//%
             hs5121.Add((char)38, '7');//&
             // Several punctuation keys give letters: the apostrophe gives 'ط', ',' gives 'و', '.'
-            // gives 'ز', ';' gives 'ك' and '?' gives 'ظ'. The key '/' gives the Arabic question
+            // gives 'ز', ';' gives 'ك' and '/' gives 'ظ'. The key '?' gives the Arabic question
             // mark.
             hs5121.Add((char)39, 'ط');
             hs5121.Add((char)40, '9');//(
@@ -286,7 +286,7 @@ namespace ValriVik.SDKCommon.Common
             hs5121.Add((char)44, 'و');//,
             hs5121.Add((char)45, ')');//-
             hs5121.Add((char)46, 'ز');//.
-            hs5121.Add((char)47, '؟');// /
+            hs5121.Add((char)47, 'ظ');// /
             // Unshifted digits go the other way and give symbols and accented letters: '0' gives
             // 'à', '1' '&', '2' 'é', '3' the double quote, '4' the apostrophe, '5' '(', '6' '-',
             // '7' 'è', '8' '_' and '9' 'ç'. Traced example: typing "12" yields "&é".
@@ -307,7 +307,7 @@ namespace ValriVik.SDKCommon.Common
             hs5121.Add((char)60, ',');
             hs5121.Add((char)61, '=');
             hs5121.Add((char)62, '.');
-            hs5121.Add((char)63, 'ظ');
+            hs5121.Add((char)63, '؟');
             hs5121.Add((char)64, '2');//2
             // Uppercase keys 65 to 90 repeat the lowercase block from 97 entry for entry. For
             // example, 'A' and 'a' both give 'ش', so case is lost and a reverse lookup cannot
@@ -412,7 +412,7 @@ namespace ValriVik.SDKCommon.Common
             hs5121.Add((char)190, '¾');//¾
             hs5121.Add((char)191, '¿');//¿
             // From 192 to 255 every key gives 'ظ' except 215 and 247, which keep '×' and '÷'. So
-            // 'ظ' in the output can come from any of these keys as well as from '?' at 63 and from
+            // 'ظ' in the output can come from any of these keys as well as from '/' at 47 and from
             // 170 and 186.
             hs5121.Add((char)192, 'ظ');//ظ
             hs5121.Add((char)193, 'ظ');

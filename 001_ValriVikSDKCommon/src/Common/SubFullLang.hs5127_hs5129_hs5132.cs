@@ -219,7 +219,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add(',', ',');
             ht.Add('-', '-');
             ht.Add('.', '.');
-            ht.Add('/', '?');
+            ht.Add('/', '/');
             ht.Add('0', '0');
             ht.Add('1', '1');
             ht.Add('2', '2');
@@ -235,7 +235,7 @@ namespace ValriVik.SDKCommon.Common
             ht.Add('<', '<');
             ht.Add('=', '=');
             ht.Add('>', '>');
-            ht.Add('?', '/');
+            ht.Add('?', '?');
             ht.Add('@', '@');
             ht.Add('A', 'A');
             ht.Add('B', 'B');

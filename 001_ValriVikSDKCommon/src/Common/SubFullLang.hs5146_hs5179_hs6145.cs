@@ -433,7 +433,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', 'و');
             hs.Add('-', ')');
             hs.Add('.', 'ز');
-            hs.Add('/', '؟');
+            hs.Add('/', 'ظ');
             hs.Add('0', 'à');
             hs.Add('1', '&');
             hs.Add('2', 'é');
@@ -449,7 +449,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('<', ',');
             hs.Add('=', '=');
             hs.Add('>', '.');
-            hs.Add('?', 'ظ');
+            hs.Add('?', '؟');
             hs.Add('@', '2');
             hs.Add('A', 'ش');
             hs.Add('B', 'ل');

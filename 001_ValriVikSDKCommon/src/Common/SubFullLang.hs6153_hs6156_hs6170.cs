@@ -25,7 +25,7 @@ namespace ValriVik.SDKCommon.Common
             oHashtable.Add(((char)(44)), ((char)(44))) ;
             oHashtable.Add(((char)(45)), ((char)(45))) ;
             oHashtable.Add(((char)(46)), ((char)(46))) ;
-            oHashtable.Add(((char)(47)), ((char)(63))) ;
+            oHashtable.Add(((char)(47)), ((char)(47))) ;
             oHashtable.Add(((char)(48)), ((char)(48))) ;
             oHashtable.Add(((char)(49)), ((char)(49))) ;
             oHashtable.Add(((char)(50)), ((char)(50))) ;
@@ -41,7 +41,7 @@ namespace ValriVik.SDKCommon.Common
             oHashtable.Add(((char)(60)), ((char)(60))) ;
             oHashtable.Add(((char)(61)), ((char)(61))) ;
             oHashtable.Add(((char)(62)), ((char)(62))) ;
-            oHashtable.Add(((char)(63)), ((char)(47))) ;
+            oHashtable.Add(((char)(63)), ((char)(63))) ;
             oHashtable.Add(((char)(64)), ((char)(34))) ;
             oHashtable.Add(((char)(65)), ((char)(65))) ;
             oHashtable.Add(((char)(66)), ((char)(66))) ;

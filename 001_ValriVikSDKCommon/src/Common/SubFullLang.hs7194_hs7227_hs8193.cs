@@ -429,7 +429,7 @@ namespace ValriVik.SDKCommon.Common
             LangAR.Add(',', 'و');
             LangAR.Add('-', '-');
             LangAR.Add('.', 'ز');
-            LangAR.Add('/', '؟');
+            LangAR.Add('/', 'ظ');
             LangAR.Add('0', '0');
             LangAR.Add('1', '1');
             LangAR.Add('2', '2');
@@ -445,7 +445,7 @@ namespace ValriVik.SDKCommon.Common
             LangAR.Add('<', ',');
             LangAR.Add('=', '=');
             LangAR.Add('>', '.');
-            LangAR.Add('?', 'ظ');
+            LangAR.Add('?', '؟');
             LangAR.Add('@', '@');
             LangAR.Add('A', 'ش');
             LangAR.Add('B', 'ل');

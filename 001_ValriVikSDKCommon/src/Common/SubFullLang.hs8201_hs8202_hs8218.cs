@@ -27,7 +27,7 @@ namespace ValriVik.SDKCommon.Common
             hs2.Add(',', ',');
             hs2.Add('-', '-');
             hs2.Add('.', '.');
-            hs2.Add('/', '?');
+            hs2.Add('/', '/');
             hs2.Add('0', '0');
             hs2.Add('1', '1');
             hs2.Add('2', '2');
@@ -43,7 +43,7 @@ namespace ValriVik.SDKCommon.Common
             hs2.Add('<', '<');
             hs2.Add('=', '=');
             hs2.Add('>', '>');
-            hs2.Add('?', '/');
+            hs2.Add('?', '?');
             hs2.Add('@', '@');
             hs2.Add('A', 'A');
             hs2.Add('B', 'B');

@@ -144,12 +144,12 @@ namespace ValriVik.SDKCommon.Common
             hs.Add('$', '$'); hs.Add('%', '%'); hs.Add('&', '&'); hs.Add('\'', 'ط');
             hs.Add('(', ')'); hs.Add(')', '('); hs.Add('*', '*'); hs.Add('+', '+');
 
-            hs.Add(',', 'و'); hs.Add('-', '-'); hs.Add('.', 'ز'); hs.Add('/', '؟');
+            hs.Add(',', 'و'); hs.Add('-', '-'); hs.Add('.', 'ز'); hs.Add('/', 'ظ');
             hs.Add('0', '0'); hs.Add('1', '1'); hs.Add('2', '2'); hs.Add('3', '3');
             hs.Add('4', '4'); hs.Add('5', '5'); hs.Add('6', '6'); hs.Add('7', '7');
             hs.Add('8', '8'); hs.Add('9', '9'); hs.Add(':', ':'); hs.Add(';', 'ك');
 
-            hs.Add('<', ','); hs.Add('=', '='); hs.Add('>', '.'); hs.Add('?', 'ظ');
+            hs.Add('<', ','); hs.Add('=', '='); hs.Add('>', '.'); hs.Add('?', '؟');
             hs.Add('@', '@'); hs.Add('A', 'ش'); hs.Add('B', 'ل'); hs.Add('C', 'ؤ');
             hs.Add('D', 'ي'); hs.Add('E', 'ث'); hs.Add('F', 'ب'); hs.Add('G', 'ل');
             hs.Add('H', 'ا'); hs.Add('I', 'ه'); hs.Add('J', 'ت'); hs.Add('K', 'ن');

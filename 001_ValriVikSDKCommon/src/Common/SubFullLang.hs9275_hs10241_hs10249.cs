@@ -219,7 +219,7 @@ namespace ValriVik.SDKCommon.Common
             hash.Add((char)44, (char)1608);
             hash.Add((char)45, (char)45);
             hash.Add((char)46, (char)1586);
-            hash.Add((char)47, (char)1567);
+            hash.Add((char)47, (char)1592);
             hash.Add((char)48, (char)48);
             hash.Add((char)49, (char)49);
             hash.Add((char)50, (char)50);
@@ -235,7 +235,7 @@ namespace ValriVik.SDKCommon.Common
             hash.Add((char)60, (char)44);
             hash.Add((char)61, (char)61);
             hash.Add((char)62, (char)46);
-            hash.Add((char)63, (char)1592);
+            hash.Add((char)63, (char)1567);
             hash.Add((char)64, (char)64);
             hash.Add((char)65, (char)1588);
             hash.Add((char)66, (char)1604);
@@ -417,7 +417,7 @@ namespace ValriVik.SDKCommon.Common
             hash.Add((char)44, (char)44);
             hash.Add((char)45, (char)45);
             hash.Add((char)46, (char)46);
-            hash.Add((char)47, (char)63);
+            hash.Add((char)47, (char)47);
             hash.Add((char)48, (char)48);
             hash.Add((char)49, (char)49);
             hash.Add((char)50, (char)50);
@@ -433,7 +433,7 @@ namespace ValriVik.SDKCommon.Common
             hash.Add((char)60, (char)60);
             hash.Add((char)61, (char)61);
             hash.Add((char)62, (char)62);
-            hash.Add((char)63, (char)47);
+            hash.Add((char)63, (char)63);
             hash.Add((char)64, (char)64);
             hash.Add((char)65, (char)65);
             hash.Add((char)66, (char)66);
