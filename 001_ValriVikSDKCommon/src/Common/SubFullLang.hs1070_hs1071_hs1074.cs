@@ -499,7 +499,7 @@ namespace ValriVik.SDKCommon.Common
             hs.Add(',', ',');
             hs.Add('-', '-');
             hs.Add('.', '.');
-            // '/' gives an apostrophe here, not '/' as in the other two tables.
+            // '/' gives an apostrophe here, not '/' itself as in the other two tables.
             hs.Add('/', '\'');
             hs.Add('0', '0');
             hs.Add('1', '1');
